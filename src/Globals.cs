@@ -4,7 +4,6 @@ namespace SolvaNor
     using System.CodeDom.Compiler;
     using System.Diagnostics;
     using System.Windows.Forms;
-    using Microsoft.VisualStudio.Tools.Applications.Runtime;
     using Office = Microsoft.Office.Core;
     using Word = Microsoft.Office.Interop.Word;
 

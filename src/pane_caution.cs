@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Office.Tools.Word;
-using Microsoft.Office.Tools.Word.Extensions;
 using Word = Microsoft.Office.Interop.Word;
 using Microsoft.Office.Tools.Ribbon;
 using Microsoft.Office;
