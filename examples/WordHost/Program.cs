@@ -40,8 +40,8 @@ namespace WordHost
             Controls.Add(panes);
             Controls.Add(BuildRibbon());
             Ribbon.PerformLoad();
-            body.MouseUp += (s, e) => Select();
-            body.KeyUp += (s, e) => Select();
+            body.MouseUp += (s, e) => FollowSelection();
+            body.KeyUp += (s, e) => FollowSelection();
             follow.Tick += (s, e) => ShowState();
             follow.Start();
             ShowState();
@@ -101,16 +101,16 @@ namespace WordHost
             if (item is RibbonMenu menu)
             {
                 var strip = new ContextMenuStrip();
-                foreach (RibbonControl sub in menu.Items) strip.Items.Add(sub.Label, null, (s, e) => Click(sub));
+                foreach (RibbonControl sub in menu.Items) strip.Items.Add(sub.Label, null, (s, e) => ClickRibbon(sub));
                 control.Click += (s, e) => strip.Show(control, 0, control.Height);
             }
-            else control.Click += (s, e) => Click(item);
+            else control.Click += (s, e) => ClickRibbon(item);
             shown[item] = control;
             return control;
         }
 
         /// <summary>Clicks a ribbon control as a user would; an error of the add-in is shown, as Word does.</summary>
-        public void Click(RibbonControl control)
+        public void ClickRibbon(RibbonControl control)
         {
             try { control.PerformClick(); }
             catch (Exception ex) { MessageBox.Show(ex.GetType().Name + ": " + ex.Message, "加载项错误"); }
@@ -124,7 +124,7 @@ namespace WordHost
             return all.Concat(all.OfType<RibbonMenu>().SelectMany(m => m.Items)).First(c => c.Name == name);
         }
 
-        private void Select()
+        private void FollowSelection()
         {
             if (bodyMap.Count == 0) return;
             int Map(int i) { return bodyMap[Math.Min(i, bodyMap.Count - 1)]; }

@@ -72,6 +72,14 @@ namespace SolvaNor.Tests
             host.ShowState();
         }
 
+        /// <summary>A PNG file of that size in pixels (a picture of 0.75 pt a pixel).</summary>
+        internal static string Image(int width, int height)
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "solvanor-" + width + "x" + height + ".png");
+            using (var bitmap = new System.Drawing.Bitmap(width, height)) bitmap.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            return file;
+        }
+
         internal static CustomTaskPane Pane(this HostForm host, string title) { return host.TaskPanes.First(p => p.Title == title); }
 
         internal static T Get<T>(this CustomTaskPane pane, string name) where T : Control { return (T)pane.Control.Controls.Find(name, true)[0]; }
