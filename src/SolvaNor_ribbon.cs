@@ -658,9 +658,9 @@ namespace SolvaNor
                                                                                                                  //分页处理;       
             m_app.ActiveDocument.ActiveWindow.ActivePane.View.SeekView = Word.WdSeekView.wdSeekCurrentPageFooter;
             // The first footer is written before the loop and covers the pages until the first
-            // inserted break.
+            // inserted break, that is page 1.
             m_app.ActiveDocument.ActiveWindow.ActivePane.Selection.HeaderFooter.Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
-            string pageTotalFormat = String.Format(ThisAddIn.subject_in_chuan_di.Trim() + "试卷 第{0}页 / 共{1}页", pCount, pCount);
+            string pageTotalFormat = String.Format(ThisAddIn.subject_in_chuan_di.Trim() + "试卷 第{0}页 / 共{1}页", 1, pCount);
             m_app.ActiveDocument.ActiveWindow.ActivePane.Selection.HeaderFooter.Range.Text = pageTotalFormat;
             m_app.ActiveDocument.ActiveWindow.ActivePane.View.SeekView = Word.WdSeekView.wdSeekMainDocument;
             //一页一页的添加页码;       
@@ -682,7 +682,8 @@ namespace SolvaNor
                 // SeekView must be on the footer before LinkToPrevious and the text are set.
                 // Otherwise HeaderFooter on the selection does not refer to this page's footer.
                 m_app.ActiveDocument.ActiveWindow.ActivePane.View.SeekView = Word.WdSeekView.wdSeekCurrentPageFooter;
-                pageTotalFormat = String.Format(ThisAddIn.subject_in_chuan_di.Trim() + "试卷 第{0}页 / 共{1}页", i, pCount);
+                // The selection follows the break into the new section, which starts page i + 1.
+                pageTotalFormat = String.Format(ThisAddIn.subject_in_chuan_di.Trim() + "试卷 第{0}页 / 共{1}页", i + 1, pCount);
                 // Unlinking comes before writing the text, so the new text does not overwrite the
                 // previous section's footer.
                 m_app.ActiveDocument.ActiveWindow.ActivePane.Selection.HeaderFooter.LinkToPrevious = false;
