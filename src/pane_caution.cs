@@ -445,9 +445,21 @@ namespace SolvaNor
 
         }
 
+        /// <summary>
+        /// Takes out of the document what 确定 bookmarked: the cautions table and the other
+        /// reminder, where those bookmarks exist.
+        /// </summary>
         private void bt_remove_caution_Click(object sender, EventArgs e)
         {
-
+            this.m_app = Globals.ThisAddIn.Application;
+            Word.Document doc = m_app.ActiveDocument;
+            foreach (string name in new string[] { "main_caution", "other_caution" })
+            {
+                if (doc.Bookmarks.Exists(name))
+                {
+                    doc.Bookmarks[name].Range.Delete();
+                }
+            }
         }
 
         /// <summary>

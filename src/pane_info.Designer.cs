@@ -258,6 +258,7 @@ namespace SolvaNor {
             this.title_font.Text = "楷体";
             this.title_font.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.cboFont1_DrawItem);
             this.title_font.MeasureItem += new System.Windows.Forms.MeasureItemEventHandler(this.cboFont1_MeasureItem);
+            this.title_font.Validated += new System.EventHandler(this.cboFont1_Validated);
             this.title_font.TextChanged += new System.EventHandler(this.info_preview_fresh);
             // 
             // term
@@ -484,6 +485,7 @@ namespace SolvaNor {
             this.subject_font.Text = "宋体";
             this.subject_font.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.cboFont2_DrawItem);
             this.subject_font.MeasureItem += new System.Windows.Forms.MeasureItemEventHandler(this.cboFont2_MeasureItem);
+            this.subject_font.Validated += new System.EventHandler(this.cboFont2_Validated);
             this.subject_font.TextChanged += new System.EventHandler(this.info_preview_fresh);
             // 
             // splitContainer3
@@ -622,6 +624,7 @@ namespace SolvaNor {
             this.author_font.Text = "宋体";
             this.author_font.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.cboFont3_DrawItem);
             this.author_font.MeasureItem += new System.Windows.Forms.MeasureItemEventHandler(this.cboFont3_MeasureItem);
+            this.author_font.Validated += new System.EventHandler(this.cboFont3_Validated);
             // 
             // testee3
             // 

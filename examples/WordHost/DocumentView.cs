@@ -80,17 +80,17 @@ namespace WordHost
         private static string Runs(Word.Range range)
         {
             var s = new StringBuilder();
-            int start = range.Start;
+            int from = range.Start, to = range.End, start = from;
             string last = null;
-            for (int i = range.Start; i <= range.End; i++)
+            for (int i = from; i <= to; i++)
             {
                 string font = null;
-                if (i < range.End)
+                if (i < to)
                 {
                     range.SetRange(i, i + 1);
                     font = Font(range.Font);
                 }
-                if (i > start && (font != last || i == range.End))
+                if (i > start && (font != last || i == to))
                 {
                     if (last != "") { range.SetRange(start, i); s.AppendFormat("\r\n      {0} {1}", Show(range.Text), last); }
                     start = i;

@@ -179,7 +179,7 @@ namespace WordHost
         public static void Main(string[] args)
         {
             System.Windows.Forms.Application.EnableVisualStyles();
-            var lines = args.Length > 0 ? File.ReadAllText(args[0], Encoding.UTF8).Replace("\r\n", "\n").Split('\n') : new string[0];
+            var lines = args.Length > 0 ? File.ReadAllText(args[0], Encoding.UTF8).Replace("\r\n", "\n").TrimEnd('\n').Split('\n') : new string[0];
             System.Windows.Forms.Application.Run(new HostForm(lines));
         }
     }

@@ -23,7 +23,6 @@ namespace SolvaNor.Tests
                 doc.Sections[1].Headers[Primary].Range.Paragraphs[1].Format.Borders[Word.WdBorderType.wdBorderBottom].LineStyle = Word.WdLineStyle.wdLineStyleSingle;
                 ThisAddIn.subject_in_chuan_di = "数学 ";
                 host.Press("button32");
-                ThisAddIn.subject_in_chuan_di = "";
                 Assert.Equal(3, doc.Sections.Count);
                 Assert.Equal(new[] { "数学试卷 第1页 / 共3页\r", "数学试卷 第2页 / 共3页\r", "数学试卷 第3页 / 共3页\r" },
                     doc.Sections.Select(s => s.Footers[Primary].Range.Text));

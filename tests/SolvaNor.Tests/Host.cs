@@ -56,6 +56,7 @@ namespace SolvaNor.Tests
                 try
                 {
                     foreach (CustomTaskPane pane in form.TaskPanes) pane.Visible = false;
+                    ThisAddIn.subject_in_chuan_di = "";
                     form.Open(lines);
                     form.ShowState();
                     test(form);
