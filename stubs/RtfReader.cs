@@ -1,5 +1,6 @@
 // Part of the Word stand-in: reads the RTF that Selection.Paste finds on the clipboard into
-// characters with their font (name, size, bold, italic, underline) and paragraph alignment.
+// characters with their font (name, size, bold, italic, underline, strike-through, hidden) and
+// paragraph alignment.
 // Mono's RichTextBox writes a character above U+00FF as \' and three or four hex digits, which
 // this reader takes as that character.
 using System.Collections.Generic;
@@ -86,6 +87,9 @@ namespace Microsoft.Office.Interop.Word
                         case "i": state.Font["Italic"] = arg == 0 ? 0 : 1; break;
                         case "ul": state.Font["Underline"] = arg == 0 ? WdUnderline.wdUnderlineNone : WdUnderline.wdUnderlineSingle; break;
                         case "ulnone": state.Font["Underline"] = WdUnderline.wdUnderlineNone; break;
+                        case "strike": state.Font["StrikeThrough"] = arg == 0 ? 0 : 1; break;
+                        case "striked": state.Font["DoubleStrikeThrough"] = arg == 0 ? 0 : 1; break;
+                        case "v": state.Font["Hidden"] = arg == 0 ? 0 : 1; break;
                         case "plain": state.Font = new Dictionary<string, object>(plainFont); break;
                         case "pard": align = WdParagraphAlignment.wdAlignParagraphLeft; break;
                         case "ql": align = WdParagraphAlignment.wdAlignParagraphLeft; break;

@@ -1,7 +1,7 @@
 // The example host: a small stand-in for Word that loads the SolvaNor add-in. It makes the Word
 // Application with a document read from a UTF-8 text file (each line a paragraph; a form feed is
 // a page break; a line naming an image file is an inline picture of that image's size; a line
-// "页眉：…" goes to the header), starts ThisAddIn, shows the ribbon's tab as clickable controls,
+// "页眉：…" goes to the header), or pasted from an RTF file, starts ThisAddIn, shows the ribbon's tab as clickable controls,
 // each task pane while it is visible, and the document as text that follows its changes.
 using System;
 using System.Collections.Generic;
@@ -179,8 +179,16 @@ namespace WordHost
         public static void Main(string[] args)
         {
             System.Windows.Forms.Application.EnableVisualStyles();
-            var lines = args.Length > 0 ? File.ReadAllText(args[0], Encoding.UTF8).Replace("\r\n", "\n").TrimEnd('\n').Split('\n') : new string[0];
-            System.Windows.Forms.Application.Run(new HostForm(lines));
+            bool rtf = args.Length > 0 && args[0].EndsWith(".rtf", StringComparison.OrdinalIgnoreCase);
+            var lines = args.Length > 0 && !rtf ? File.ReadAllText(args[0], Encoding.UTF8).Replace("\r\n", "\n").TrimEnd('\n').Split('\n') : new string[0];
+            var host = new HostForm(lines);
+            if (rtf)
+            {
+                Clipboard.SetData(DataFormats.Rtf, File.ReadAllText(args[0]));
+                host.Application.Selection.Paste();
+                Clipboard.Clear();
+            }
+            System.Windows.Forms.Application.Run(host);
         }
     }
 }
