@@ -83,7 +83,6 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
-        public Range Range { get { return new Range(story, Index, Index + 1); } }
         public void Select() { story.Doc.ActiveWindow.Selection.SetRange(Index, Index + 1); }
         public void Delete() { story.Remove(Index, Index + 1); }
 
@@ -115,12 +114,12 @@ namespace Microsoft.Office.Interop.Word
         public int Count { get { return items.Count; } }
         public InlineShape this[int index] { get { return items[index - 1]; } }
 
-        /// <summary>Inserts the image file as an inline picture at Range, or at the start of this collection's range.</summary>
-        public InlineShape AddPicture(string FileName, object LinkToFile = null, object SaveWithDocument = null, object Range = null)
+        /// <summary>Inserts the image file as an inline picture at the start of this collection's range.</summary>
+        public InlineShape AddPicture(string FileName)
         {
             var shape = new InlineShape { story = story };
             Graphic.SizeFrom(shape, FileName);
-            int at = Range is Range r ? r.Start : start;
+            int at = start;
             story.Insert(at, "\u0001", story.FontAt(at), shape);
             return shape;
         }
@@ -150,9 +149,8 @@ namespace Microsoft.Office.Interop.Word
         internal Shapes() { }
 
         public int Count { get { return Items.Count; } }
-        public Shape this[int index] { get { return Items[index - 1]; } }
 
-        public Shape AddPicture(string FileName, object LinkToFile = null, object SaveWithDocument = null)
+        public Shape AddPicture(string FileName)
         {
             var shape = new Shape(this);
             Graphic.SizeFrom(shape, FileName);

@@ -145,8 +145,6 @@ namespace Microsoft.Office.Interop.Word
             items = scope == null ? new List<Bookmark>() : document.Bookmarks.items;
         }
 
-        public int Count { get { return items.Count; } }
-
         public Bookmark Add(string Name, object Range = null)
         {
             var place = (Range as Range) ?? scope ?? document.Content;
