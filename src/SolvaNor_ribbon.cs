@@ -338,7 +338,7 @@ namespace SolvaNor
             DialogResult dr = System.Windows.Forms.MessageBox.Show("将直接删除查找到的微缩图片。", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
             if (dr == DialogResult.OK)
             {
-                foreach (Word.InlineShape oInlineShape in m_app.ActiveDocument.InlineShapes)
+                foreach (Word.InlineShape oInlineShape in m_app.ActiveDocument.InlineShapes.Cast<Word.InlineShape>().ToList())
                 {
                     //选择并筛选处理符合条件的图片
                     if (oInlineShape.Type == Word.WdInlineShapeType.wdInlineShapePicture ||
@@ -350,13 +350,13 @@ namespace SolvaNor
                             oInlineShape.Height <= 5.66929f)
                         {
                             n += 1;
-                            // Each deletion happens inside the foreach over the same collection.
-                            // Changes to how that collection is walked should keep this in mind.
+                            // The loop walks a copy of the collection: deleting from the live one
+                            // would skip the picture after this one.
                             oInlineShape.Delete();
                         }
                     }
                 }
-                foreach (Word.Shape oShape in m_app.ActiveDocument.Shapes)
+                foreach (Word.Shape oShape in m_app.ActiveDocument.Shapes.Cast<Word.Shape>().ToList())
                 {
                     //选择并筛选处理符合条件的图片
                     if (oShape.Type == Microsoft.Office.Core.MsoShapeType.msoAutoShape ||
@@ -385,7 +385,7 @@ namespace SolvaNor
             // 定义Word Application
             m_app = Globals.ThisAddIn.Application;
 
-            foreach (Word.InlineShape oInlineShape in m_app.ActiveDocument.InlineShapes)
+            foreach (Word.InlineShape oInlineShape in m_app.ActiveDocument.InlineShapes.Cast<Word.InlineShape>().ToList())
             {
                 //选择并筛选处理符合条件的图片
                 if (oInlineShape.Type == Word.WdInlineShapeType.wdInlineShapePicture ||
@@ -421,7 +421,7 @@ namespace SolvaNor
                     }
                 }
             }
-            foreach (Word.Shape oShape in m_app.ActiveDocument.Shapes)
+            foreach (Word.Shape oShape in m_app.ActiveDocument.Shapes.Cast<Word.Shape>().ToList())
             {
                 //选择并筛选处理符合条件的图片
                 if (oShape.Type == Microsoft.Office.Core.MsoShapeType.msoAutoShape ||
@@ -522,7 +522,7 @@ namespace SolvaNor
             m_app = Globals.ThisAddIn.Application;
             // 将inline类型全部转化为shape类型
 
-            foreach (Word.InlineShape oInlineShape in m_app.ActiveDocument.InlineShapes)
+            foreach (Word.InlineShape oInlineShape in m_app.ActiveDocument.InlineShapes.Cast<Word.InlineShape>().ToList())
             {
                 Word.Application App = Globals.ThisAddIn.Application;
                 // ConvertToShape turns an inline picture into a floating shape. The wrap is then
@@ -714,7 +714,7 @@ namespace SolvaNor
             m_app.Selection.WholeStory();
             if (m_app.Selection.Range.InlineShapes.Count != 0)
             {
-                foreach (Word.InlineShape inlineShape in m_app.Selection.Range.InlineShapes)
+                foreach (Word.InlineShape inlineShape in m_app.Selection.Range.InlineShapes.Cast<Word.InlineShape>().ToList())
                 {
                     // Inline pictures are made floating first so that HeaderFooter.Shapes includes
                     // them for the delete loop below.
@@ -723,9 +723,9 @@ namespace SolvaNor
             }
             if (m_app.Selection.HeaderFooter.Shapes.Count != 0)
             {
-                foreach (Word.Shape shape in m_app.Selection.HeaderFooter.Shapes)
+                foreach (Word.Shape shape in m_app.Selection.HeaderFooter.Shapes.Cast<Word.Shape>().ToList())
                 {
-                    // Delete is called while the loop walks HeaderFooter.Shapes.
+                    // The loop walks a copy of HeaderFooter.Shapes, so no shape is skipped.
                     shape.Delete();
                 }
             }

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using Office = Microsoft.Office.Core;
@@ -249,11 +250,12 @@ namespace SolvaNor
         private void del_pic_3dRotation()
         {
             m_app = Globals.ThisAddIn.Application;
-            foreach (Word.InlineShape inline in m_app.ActiveDocument.InlineShapes)
+            foreach (Word.InlineShape inline in m_app.ActiveDocument.InlineShapes.Cast<Word.InlineShape>().ToList())
             {
                 // Every inline shape, whatever its type, becomes a floating shape here so that the
                 // Shapes loop below reaches it. Afterwards those pictures no longer sit in the
-                // text flow, and they no longer appear in InlineShapes.
+                // text flow, and they no longer appear in InlineShapes. The loop walks a copy,
+                // because converting one from the live collection would skip the next.
                 inline.ConvertToShape();
             }
             foreach (Word.Shape s in m_app.ActiveDocument.Shapes)

@@ -97,34 +97,36 @@ namespace Microsoft.Office.Interop.Word
         }
     }
 
-    /// <summary>The inline pictures in a range, as they were when the collection was made.</summary>
+    /// <summary>
+    /// The inline pictures in a range. As in Word, the collection is live: a foreach that deletes
+    /// or converts the picture it is on skips the one after it.
+    /// </summary>
     public class InlineShapes : IEnumerable<InlineShape>
     {
-        private readonly Story story;
-        private readonly int start;
-        private readonly List<InlineShape> items;
+        private readonly Range range;
 
-        internal InlineShapes(Story story, int start, int end)
+        internal InlineShapes(Story story, int start, int end) { range = new Range(story, start, end); }
+
+        private List<InlineShape> Items
         {
-            this.story = story;
-            this.start = start;
-            items = story.Chars.Skip(start).Take(end - start).Select(c => c.Obj).OfType<InlineShape>().ToList();
+            get { return range.story.Chars.Skip(range.start).Take(range.end - range.start).Select(c => c.Obj).OfType<InlineShape>().ToList(); }
         }
 
-        public int Count { get { return items.Count; } }
-        public InlineShape this[int index] { get { return items[index - 1]; } }
+        public int Count { get { return Items.Count; } }
+        public InlineShape this[int index] { get { return Items[index - 1]; } }
 
         /// <summary>Inserts the image file as an inline picture at the start of this collection's range.</summary>
         public InlineShape AddPicture(string FileName)
         {
+            var story = range.story;
             var shape = new InlineShape { story = story };
             Graphic.SizeFrom(shape, FileName);
-            int at = start;
+            int at = range.start;
             story.Insert(at, "\u0001", story.FontAt(at), shape);
             return shape;
         }
 
-        public IEnumerator<InlineShape> GetEnumerator() { return items.ToList().GetEnumerator(); }
+        public IEnumerator<InlineShape> GetEnumerator() { for (int i = 1; i <= Count; i++) yield return this[i]; }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
@@ -142,7 +144,7 @@ namespace Microsoft.Office.Interop.Word
         public void Select(object Replace) { }
     }
 
-    /// <summary>The floating shapes of a story; a foreach walks the shapes there were when it began.</summary>
+    /// <summary>The floating shapes of a story; as in Word, a foreach that deletes the shape it is on skips the next.</summary>
     public class Shapes : IEnumerable<Shape>
     {
         internal readonly List<Shape> Items = new List<Shape>();
@@ -158,7 +160,7 @@ namespace Microsoft.Office.Interop.Word
             return shape;
         }
 
-        public IEnumerator<Shape> GetEnumerator() { return Items.ToList().GetEnumerator(); }
+        public IEnumerator<Shape> GetEnumerator() { for (int i = 0; i < Items.Count; i++) yield return Items[i]; }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 }

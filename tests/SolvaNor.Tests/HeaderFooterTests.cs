@@ -71,15 +71,15 @@ namespace SolvaNor.Tests
         [Fact]
         public void DeleteHeaderShapesKeepsTheHeaderText()
         {
-            Host.Run(new[] { "页眉：样例中学", "页眉：" + Host.Image(120, 80), "第一题" }, host =>
+            Host.Run(new[] { "页眉：样例中学", "页眉：" + Host.Image(120, 80), "页眉：" + Host.Image(4, 5), "第一题" }, host =>
             {
                 var header = host.Application.ActiveDocument.Sections[1].Headers[Primary];
                 header.Shapes.AddPicture(Host.Image(4, 5));
-                Assert.Equal(1, header.Range.InlineShapes.Count);
+                Assert.Equal(2, header.Range.InlineShapes.Count);
                 host.Press("button6");
                 Assert.Equal(0, header.Range.InlineShapes.Count);
                 Assert.Equal(0, header.Shapes.Count);
-                Assert.Equal("样例中学\r\r", header.Range.Text);
+                Assert.Equal("样例中学\r\r\r", header.Range.Text);
                 Assert.Null(host.Application.Selection.HeaderFooter);
                 Assert.Equal("第一题\r", host.Application.ActiveDocument.Content.Text);
             });

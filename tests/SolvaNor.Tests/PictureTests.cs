@@ -57,11 +57,12 @@ namespace SolvaNor.Tests
             Host.Run(Pictures(), host =>
             {
                 var doc = host.Application.ActiveDocument;
-                doc.InlineShapes[2].ConvertToShape();
+                doc.Shapes.AddPicture(Host.Image(4, 5));
+                doc.Shapes.AddPicture(Host.Image(400, 5));
                 using (var dialogs = new Dialogs(DialogResult.OK))
                 {
                     host.Press("button21");
-                    Assert.Equal("已处理2个微缩图片。", dialogs.Texts[1]);
+                    Assert.Equal("已处理4个微缩图片。", dialogs.Texts[1]);
                 }
                 Assert.Equal(new[] { new[] { 90f, 60f } }, Sizes(doc));
                 Assert.Equal(0, doc.Shapes.Count);
@@ -87,12 +88,16 @@ namespace SolvaNor.Tests
         {
             Host.Run(Pictures(), host =>
             {
-                using (var dialogs = new Dialogs(DialogResult.Yes, DialogResult.No))
+                var doc = host.Application.ActiveDocument;
+                doc.Shapes.AddPicture(Host.Image(4, 5));
+                doc.Shapes.AddPicture(Host.Image(400, 5));
+                using (var dialogs = new Dialogs(DialogResult.Yes, DialogResult.No, DialogResult.Yes, DialogResult.Yes))
                 {
                     host.Press("button23");
-                    Assert.Equal(2, dialogs.Texts.Count);
+                    Assert.Equal(4, dialogs.Texts.Count);
                 }
-                Assert.Equal(new[] { new[] { 30000f, 375f }, new[] { 90f, 60f } }, Sizes(host.Application.ActiveDocument));
+                Assert.Equal(new[] { new[] { 30000f, 375f }, new[] { 90f, 60f } }, Sizes(doc));
+                Assert.Equal(0, doc.Shapes.Count);
             });
         }
 
@@ -116,13 +121,13 @@ namespace SolvaNor.Tests
         [Fact]
         public void WrapMakesEveryPictureFloatWithTheChosenWrap()
         {
-            Host.Run(Pictures(), host =>
+            Host.Run(Pictures().Concat(new[] { Host.Image(120, 80), Host.Image(120, 80) }).ToArray(), host =>
             {
                 var doc = host.Application.ActiveDocument;
                 doc.InlineShapes[3].ConvertToShape().WrapFormat.Type = Word.WdWrapType.wdWrapBehind;
                 host.Press("button27");
                 Assert.Equal(0, doc.InlineShapes.Count);
-                Assert.Equal(3, doc.Shapes.Count);
+                Assert.Equal(5, doc.Shapes.Count);
                 Assert.All(doc.Shapes, s => Assert.Equal(Word.WdWrapType.wdWrapTight, s.WrapFormat.Type));
                 host.Press("button31");
                 Assert.All(doc.Shapes, s => Assert.Equal(Word.WdWrapType.wdWrapNone, s.WrapFormat.Type));
