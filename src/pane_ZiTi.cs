@@ -180,8 +180,9 @@ namespace SolvaNor
                     {
                         // Any character above 127 counts as Chinese here, so every non-ASCII
                         // character (full-width punctuation, Greek and so on) loses italic too,
-                        // not just CJK characters.
-                        if (char.Parse((m_app.Selection.Text)) > 127)
+                        // not just CJK characters. Only the first character is tested, because one
+                        // position can read as two (an end-of-cell mark reads "\r\a").
+                        if (m_app.Selection.Text[0] > 127)
                         {
                             m_app.Selection.Font.Italic = 0;
                         }
@@ -191,7 +192,7 @@ namespace SolvaNor
                     {
                         // This is the mirror of the test above: only ASCII characters are made
                         // italic, and non-ASCII ones keep their current italic setting.
-                        if (char.Parse((m_app.Selection.Text)) < 127)
+                        if (m_app.Selection.Text[0] < 127)
                         {
                             m_app.Selection.Font.Italic = 1;
                         }
@@ -212,7 +213,9 @@ namespace SolvaNor
                 // spaces becomes "______", so it stays the same width.
                 m_app.Selection.Find.Text = " ";
                 m_app.Selection.Find.Font.Underline = Microsoft.Office.Interop.Word.WdUnderline.wdUnderlineSingle;
-                m_app.Selection.Find.Wrap = Microsoft.Office.Interop.Word.WdFindWrap.wdFindContinue;
+                // wdFindStop keeps the replacement inside the selection; wdFindContinue would go on
+                // through the rest of the document.
+                m_app.Selection.Find.Wrap = Microsoft.Office.Interop.Word.WdFindWrap.wdFindStop;
                 m_app.Selection.Find.Forward = true;
 
                 //替换为
@@ -298,7 +301,7 @@ namespace SolvaNor
                 m_app.Selection.Font.Animation = Microsoft.Office.Interop.Word.WdAnimation.wdAnimationNone;
             }
             //更改文档光标为起点
-            m_app.Selection.Range.SetRange(0, 0);
+            m_app.Selection.SetRange(0, 0);
         }
 
         

@@ -26,7 +26,7 @@ namespace SolvaNor
             find.ClearFormatting();
             find.Text = replacements[index][0];
             find.Forward = true;
-            find.Wrap = Word.WdFindWrap.wdFindContinue;
+            find.Wrap = Word.WdFindWrap.wdFindStop;
             find.Replacement.ClearFormatting();
             find.Replacement.Text = replacements[index][1];
             find.Execute(

@@ -172,10 +172,13 @@ namespace Microsoft.Office.Interop.Word
         public int End { get { return end; } set { end = value; } }
         public void SetRange(int Start, int End) { start = Start; end = End; }
 
-        /// <summary>Setting replaces the range's text; the new text takes the font of the first character replaced.</summary>
+        /// <summary>
+        /// Reading gives an end-of-cell mark as "\r\a", as Word does. Setting replaces the range's
+        /// text; the new text takes the font of the first character replaced.
+        /// </summary>
         public string Text
         {
-            get { return story.Text(start, end); }
+            get { return story.Text(start, end).Replace("\a", "\r\a"); }
             set
             {
                 var font = start < end ? story.Chars[start].F : story.FontAt(start);
@@ -470,9 +473,9 @@ namespace Microsoft.Office.Interop.Word
 
         /// <summary>
         /// Finds Text, with the characters' font matching the Find's font, inside the range (a
-        /// collapsed selection searches the whole story). With wdReplaceAll every match becomes
-        /// the replacement text, which keeps the match's font plus the replacement's font.
-        /// Without it the first match is selected.
+        /// selection that is collapsed, or searched with wdFindContinue, searches the whole
+        /// story). With wdReplaceAll every match becomes the replacement text, which keeps the
+        /// match's font plus the replacement's font. Without it the first match is selected.
         /// </summary>
         public bool Execute(ref object FindText, ref object MatchCase, ref object MatchWholeWord, ref object MatchWildcards,
             ref object MatchSoundsLike, ref object MatchAllWordForms, ref object Forward, ref object Wrap, ref object Format,
@@ -480,7 +483,7 @@ namespace Microsoft.Office.Interop.Word
             ref object MatchAlefHamza, ref object MatchControl)
         {
             var story = owner.story;
-            bool whole = owner is Selection && owner.start == owner.end;
+            bool whole = owner is Selection && (owner.start == owner.end || this.Wrap == WdFindWrap.wdFindContinue);
             int from = whole ? 0 : owner.start, to = whole ? story.Count : owner.end;
             bool all = Replace is WdReplace && (WdReplace)Replace == WdReplace.wdReplaceAll;
             bool found = false;

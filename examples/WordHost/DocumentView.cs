@@ -51,7 +51,7 @@ namespace WordHost
 
         private static float Cm(float points) { return points * 2.54f / 72f; }
 
-        private static string Show(string text) { return "“" + text.Replace("\r", "¶").Replace("\a", "¤").Replace("\f", "⇟").Replace("\u0001", "▣") + "”"; }
+        private static string Show(string text) { return "“" + text.Replace("\r\a", "¤").Replace("\r", "¶").Replace("\f", "⇟").Replace("\u0001", "▣") + "”"; }
 
         private static void Story(StringBuilder s, string name, Word.HeaderFooter hf)
         {

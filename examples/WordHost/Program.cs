@@ -162,7 +162,7 @@ namespace WordHost
             var doc = Application.ActiveDocument;
             var text = new StringBuilder();
             var map = new List<int>();
-            string story = doc.Content.Text;
+            string story = doc.Content.Text.Replace("\r\a", "\a");
             for (int i = 0; i < story.Length; i++)
             {
                 string shownChar = story[i] == '\r' ? "¶\r\n" : story[i] == '\a' ? "¤" : story[i] == '\f' ? "⇟\r\n" : story[i] == '\u0001' ? "▣" : story[i].ToString();

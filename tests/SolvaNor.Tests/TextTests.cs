@@ -52,19 +52,20 @@ namespace SolvaNor.Tests
         [Fact]
         public void FontCleansTheSelectionOnly()
         {
-            Host.Run(new[] { "Ab  中文", "不变" }, host =>
+            Host.Run(new[] { "Ab  中文", "不 变" }, host =>
             {
                 var doc = host.Application.ActiveDocument;
-                Untidy(Range(doc, 0, 9));
+                Untidy(Range(doc, 0, 10));
                 Range(doc, 2, 4).Font.Underline = Word.WdUnderline.wdUnderlineSingle;
+                Range(doc, 8, 9).Font.Underline = Word.WdUnderline.wdUnderlineSingle;
                 var pane = FontPane(host, 1, false);
                 host.Application.Selection.SetRange(0, 6);
                 pane.Get<Button>("button_font_check").PerformClick();
-                Assert.Equal("Ab__中文\r不变\r", doc.Content.Text);
+                Assert.Equal("Ab__中文\r不 变\r", doc.Content.Text);
                 AssertTidy(Range(doc, 0, 6).Font, 12f);
                 Assert.Equal(1, Range(doc, 0, 4).Font.Italic);
                 Assert.Equal(0, Range(doc, 4, 6).Font.Italic);
-                Assert.Equal((14f, 1), (Range(doc, 7, 9).Font.Size, Range(doc, 7, 9).Font.Bold));
+                Assert.Equal((14f, 1), (Range(doc, 7, 10).Font.Size, Range(doc, 7, 10).Font.Bold));
                 host.Press("button18");
             });
         }
@@ -90,12 +91,14 @@ namespace SolvaNor.Tests
         [Fact]
         public void FontItalicRulesTellChineseFromOtherText()
         {
-            Host.Run(new[] { "ab中文" }, host =>
+            Host.Run(new[] { "ab中文", "" }, host =>
             {
                 var doc = host.Application.ActiveDocument;
+                object missing = System.Type.Missing;
+                doc.Tables.Add(Range(doc, 5, 5), 1, 1, ref missing, ref missing);
                 doc.Content.Font.Italic = 1;
                 var pane = FontPane(host, 1, false);
-                host.Application.Selection.SetRange(0, 4);
+                host.Application.Selection.SetRange(0, 6);
                 pane.Get<Button>("button_font_check").PerformClick();
                 Assert.Equal((1, 0), (Range(doc, 0, 2).Font.Italic, Range(doc, 2, 4).Font.Italic));
                 doc.Content.Font.Italic = 0;
