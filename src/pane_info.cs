@@ -31,7 +31,7 @@ namespace SolvaNor
         /// </summary>
         public static bool IsNumeric(string value)
         {
-            return Regex.IsMatch(value, @"^[+-]?/d*[.]?/d*$");
+            return Regex.IsMatch(value, @"^[+-]?\d*[.]?\d+$");
         }
 
 
@@ -98,9 +98,12 @@ namespace SolvaNor
             object what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToHeading;
             object target = Type.Missing;
             // The insertion point moves to the first heading, so the header is pasted ahead of it.
+            // With no heading the selection stays on the whole document, so it is collapsed to
+            // its start, where the paste then goes in front of the text instead of replacing it.
             m_app.Selection.WholeStory();
             object Direction = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToFirst;
             m_app.Selection.GoTo(ref what, ref Direction, ref target, ref target);
+            m_app.Selection.SetRange(m_app.Selection.Start, m_app.Selection.Start);
             // Selects only the title and subject lines plus their two line breaks. For a
             // 20-character title and a 6-character subject that is 20 + 6 + 2 = 28 characters. The
             // staff lines are left out because they go into the table instead.
@@ -168,7 +171,7 @@ namespace SolvaNor
             float fzDaXiao_author = 14;
             if (IsNumeric(author_size.Text.ToString()))
             {
-                fzDaXiao_author = Convert.ToInt32(author_size.Text.ToString());
+                fzDaXiao_author = Convert.ToSingle(author_size.Text.ToString());
             }
             else
             {
@@ -209,14 +212,17 @@ namespace SolvaNor
 
         /// <summary>
         /// Each font name is drawn in its own face at 14 pt, so the list shows a sample. A new Font
-        /// and brush are created on every draw.
+        /// and brush are created on every draw, and disposed after it.
         /// </summary>
         private void cboFont1_DrawItem(object sender, System.Windows.Forms.DrawItemEventArgs e)
         {
             System.Drawing.Font font = new System.Drawing.Font(title_font.Items[e.Index].ToString(), 14);
 
             e.DrawBackground();
-            e.Graphics.DrawString(title_font.Items[e.Index].ToString(),font,new System.Drawing.SolidBrush(e.ForeColor),new System.Drawing.Point(e.Bounds.Left,e.Bounds.Top));
+            System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(e.ForeColor);
+            e.Graphics.DrawString(title_font.Items[e.Index].ToString(),font,brush,new System.Drawing.Point(e.Bounds.Left,e.Bounds.Top));
+            font.Dispose();
+            brush.Dispose();
         }
 
         /// <summary>
@@ -226,6 +232,7 @@ namespace SolvaNor
         {
             System.Drawing.Font font = new System.Drawing.Font(title_font.Items[e.Index].ToString(), 14);
             e.ItemHeight = font.Height;
+            font.Dispose();
         }
 
         private void cboFont1_Validated(object sender, System.EventArgs e)
@@ -246,13 +253,17 @@ namespace SolvaNor
             System.Drawing.Font font = new System.Drawing.Font(subject_font.Items[e.Index].ToString(), 14);
 
             e.DrawBackground();
-            e.Graphics.DrawString(subject_font.Items[e.Index].ToString(), font, new System.Drawing.SolidBrush(e.ForeColor), new System.Drawing.Point(e.Bounds.Left, e.Bounds.Top));
+            System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(e.ForeColor);
+            e.Graphics.DrawString(subject_font.Items[e.Index].ToString(), font, brush, new System.Drawing.Point(e.Bounds.Left, e.Bounds.Top));
+            font.Dispose();
+            brush.Dispose();
         }
 
         private void cboFont2_MeasureItem(object sender, System.Windows.Forms.MeasureItemEventArgs e)
         {
             System.Drawing.Font font = new System.Drawing.Font(subject_font.Items[e.Index].ToString(), 14);
             e.ItemHeight = font.Height;
+            font.Dispose();
         }
 
         private void cboFont2_Validated(object sender, System.EventArgs e)
@@ -273,13 +284,17 @@ namespace SolvaNor
             System.Drawing.Font font = new System.Drawing.Font(author_font.Items[e.Index].ToString(), 14);
 
             e.DrawBackground();
-            e.Graphics.DrawString(author_font.Items[e.Index].ToString(), font, new System.Drawing.SolidBrush(e.ForeColor), new System.Drawing.Point(e.Bounds.Left, e.Bounds.Top));
+            System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(e.ForeColor);
+            e.Graphics.DrawString(author_font.Items[e.Index].ToString(), font, brush, new System.Drawing.Point(e.Bounds.Left, e.Bounds.Top));
+            font.Dispose();
+            brush.Dispose();
         }
 
         private void cboFont3_MeasureItem(object sender, System.Windows.Forms.MeasureItemEventArgs e)
         {
             System.Drawing.Font font = new System.Drawing.Font(author_font.Items[e.Index].ToString(), 14);
             e.ItemHeight = font.Height;
+            font.Dispose();
         }
 
         private void cboFont3_Validated(object sender, System.EventArgs e)
@@ -455,7 +470,7 @@ namespace SolvaNor
                 float fzDaXiao_title = 16;
                 if (IsNumeric(title_size.Text.ToString()))
                 {
-                    fzDaXiao_title = Convert.ToInt32(title_size.Text.ToString());
+                    fzDaXiao_title = Convert.ToSingle(title_size.Text.ToString());
                 }
                 else
                 {
@@ -478,97 +493,102 @@ namespace SolvaNor
                         case "初号": fzDaXiao_title = 42f; break;
 
                     }
-                    // The title is formatted only when its size is not accepted by IsNumeric.
-                    // Everything up to the end of this block is nested inside that branch.
-                    info_preview.Select(0, title1_length);
+                }
+                info_preview.Select(0, title1_length);
 
-                    if (title_bold_check.Checked)
+                if (title_bold_check.Checked)
+                {
+                    info_preview.SelectionFont = new System.Drawing.Font(new System.Drawing.FontFamily(title_font.Text), fzDaXiao_title + 0f, FontStyle.Bold);
+
+                }
+                else
+                { info_preview.SelectionFont = new System.Drawing.Font(new System.Drawing.FontFamily(title_font.Text), fzDaXiao_title, FontStyle.Regular); }
+                info_preview.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Center;//设置标题对齐方式
+
+                info_preview.SelectionLength = 0;
+
+                int title2_length;
+
+                float fzDaXiao_subject = 22;
+                if (IsNumeric(subject_size.Text.ToString()))
+                {
+                    fzDaXiao_subject = Convert.ToSingle(subject_size.Text.ToString());
+                }
+                else
+                {
+                    switch (subject_size.Text.ToString())
                     {
-                        info_preview.SelectionFont = new System.Drawing.Font(new System.Drawing.FontFamily(title_font.Text), fzDaXiao_title + 0f, FontStyle.Bold);
+                        case "七号": fzDaXiao_subject = 5.5f; break;
+                        case "小六": fzDaXiao_subject = 6.5f; break;
+                        case "六号": fzDaXiao_subject = 7.5f; break;
+                        case "小五": fzDaXiao_subject = 9f; break;
+                        case "五号": fzDaXiao_subject = 10.5f; break;
+                        case "小四": fzDaXiao_subject = 12f; break;
+                        case "四号": fzDaXiao_subject = 14f; break;
+                        case "小三": fzDaXiao_subject = 15f; break;
+                        case "三号": fzDaXiao_subject = 16f; break;
+                        case "小二": fzDaXiao_subject = 18f; break;
+                        case "二号": fzDaXiao_subject = 22f; break;
+                        case "小一": fzDaXiao_subject = 24f; break;
+                        case "一号": fzDaXiao_subject = 26f; break;
+                        case "小初": fzDaXiao_subject = 36f; break;
+                        case "初号": fzDaXiao_subject = 42f; break;
 
-                    }
-                    else
-                    { info_preview.SelectionFont = new System.Drawing.Font(new System.Drawing.FontFamily(title_font.Text), fzDaXiao_title, FontStyle.Regular); }
-                    info_preview.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Center;//设置标题对齐方式
-
-                    info_preview.SelectionLength = 0;
-
-                    int title2_length;
-
-                    float fzDaXiao_subject = 22;
-                    if (IsNumeric(subject_size.Text.ToString()))
-                    {
-                        fzDaXiao_subject = Convert.ToInt32(subject_size.Text.ToString());
-                    }
-                    else
-                    {
-                        switch (subject_size.Text.ToString())
-                        {
-                            case "七号": fzDaXiao_subject = 5.5f; break;
-                            case "小六": fzDaXiao_subject = 6.5f; break;
-                            case "六号": fzDaXiao_subject = 7.5f; break;
-                            case "小五": fzDaXiao_subject = 9f; break;
-                            case "五号": fzDaXiao_subject = 10.5f; break;
-                            case "小四": fzDaXiao_subject = 12f; break;
-                            case "四号": fzDaXiao_subject = 14f; break;
-                            case "小三": fzDaXiao_subject = 15f; break;
-                            case "三号": fzDaXiao_subject = 16f; break;
-                            case "小二": fzDaXiao_subject = 18f; break;
-                            case "二号": fzDaXiao_subject = 22f; break;
-                            case "小一": fzDaXiao_subject = 24f; break;
-                            case "一号": fzDaXiao_subject = 26f; break;
-                            case "小初": fzDaXiao_subject = 36f; break;
-                            case "初号": fzDaXiao_subject = 42f; break;
-
-                        }
-                        title2_length = info_preview.Lines[1].Length;
-                        // The +1 skips the single "\n" that ends the title line, so the selection
-                        // covers exactly the subject line.
-                        info_preview.Select(title1_length + 1, title2_length);
-
-                        if (subject_bold_check.Checked)
-                        {
-                            info_preview.SelectionFont = new System.Drawing.Font(new System.Drawing.FontFamily(subject_font.Text), fzDaXiao_subject, FontStyle.Bold);
-                        }
-                        else { info_preview.SelectionFont = new System.Drawing.Font(new System.Drawing.FontFamily(subject_font.Text), fzDaXiao_subject, FontStyle.Regular); }
-                        info_preview.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Center;//设置标题对齐方式
-
-                        info_preview.SelectionLength = 0;//确认随后到来的字不变
-
-                        float fzDaXiao_author = 14;
-                        if (IsNumeric(author_size.Text.ToString()))
-                        {
-                            fzDaXiao_author = Convert.ToInt32(author_size.Text.ToString());
-                        }
-                        else
-                        {
-                            switch (author_size.Text.ToString())
-                            {
-                                case "七号": fzDaXiao_author = 5.5f; break;
-                                case "小六": fzDaXiao_author = 6.5f; break;
-                                case "六号": fzDaXiao_author = 7.5f; break;
-                                case "小五": fzDaXiao_author = 9f; break;
-                                case "五号": fzDaXiao_author = 10.5f; break;
-                                case "小四": fzDaXiao_author = 12f; break;
-                                case "四号": fzDaXiao_author = 14f; break;
-                                case "小三": fzDaXiao_author = 15f; break;
-                                case "三号": fzDaXiao_author = 16f; break;
-                                case "小二": fzDaXiao_author = 18f; break;
-                                case "二号": fzDaXiao_author = 22f; break;
-                                case "小一": fzDaXiao_author = 24f; break;
-                                case "一号": fzDaXiao_author = 26f; break;
-                                case "小初": fzDaXiao_author = 36f; break;
-                                case "初号": fzDaXiao_author = 42f; break;
-
-                            }
-
-
-                            // This copies the subject to the add-in's field, not to the field of
-                            // the same name on this pane.
-                            ThisAddIn.subject_in_chuan_di = subject.Text;
-                        }
                     }
                 }
+                title2_length = info_preview.Lines[1].Length;
+                // The +1 skips the single "\n" that ends the title line, so the selection
+                // covers exactly the subject line.
+                info_preview.Select(title1_length + 1, title2_length);
+
+                if (subject_bold_check.Checked)
+                {
+                    info_preview.SelectionFont = new System.Drawing.Font(new System.Drawing.FontFamily(subject_font.Text), fzDaXiao_subject, FontStyle.Bold);
+                }
+                else { info_preview.SelectionFont = new System.Drawing.Font(new System.Drawing.FontFamily(subject_font.Text), fzDaXiao_subject, FontStyle.Regular); }
+                info_preview.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Center;//设置标题对齐方式
+
+                info_preview.SelectionLength = 0;//确认随后到来的字不变
+
+                float fzDaXiao_author = 14;
+                if (IsNumeric(author_size.Text.ToString()))
+                {
+                    fzDaXiao_author = Convert.ToSingle(author_size.Text.ToString());
+                }
+                else
+                {
+                    switch (author_size.Text.ToString())
+                    {
+                        case "七号": fzDaXiao_author = 5.5f; break;
+                        case "小六": fzDaXiao_author = 6.5f; break;
+                        case "六号": fzDaXiao_author = 7.5f; break;
+                        case "小五": fzDaXiao_author = 9f; break;
+                        case "五号": fzDaXiao_author = 10.5f; break;
+                        case "小四": fzDaXiao_author = 12f; break;
+                        case "四号": fzDaXiao_author = 14f; break;
+                        case "小三": fzDaXiao_author = 15f; break;
+                        case "三号": fzDaXiao_author = 16f; break;
+                        case "小二": fzDaXiao_author = 18f; break;
+                        case "二号": fzDaXiao_author = 22f; break;
+                        case "小一": fzDaXiao_author = 24f; break;
+                        case "一号": fzDaXiao_author = 26f; break;
+                        case "小初": fzDaXiao_author = 36f; break;
+                        case "初号": fzDaXiao_author = 42f; break;
+
+                    }
+                }
+                // The staff lines follow the subject line and its "\n".
+                info_preview.Select(title1_length + title2_length + 2, info_preview.TextLength - title1_length - title2_length - 2);
+                if (author_bold_check.Checked)
+                {
+                    info_preview.SelectionFont = new System.Drawing.Font(new System.Drawing.FontFamily(author_font.Text), fzDaXiao_author, FontStyle.Bold);
+                }
+                else { info_preview.SelectionFont = new System.Drawing.Font(new System.Drawing.FontFamily(author_font.Text), fzDaXiao_author, FontStyle.Regular); }
+                info_preview.SelectionLength = 0;
+
+                // This copies the subject to the add-in's field, not to the field of
+                // the same name on this pane.
+                ThisAddIn.subject_in_chuan_di = subject.Text;
                 // The current values are copied to pane_info_data after every successful rebuild.
                 pane_info_data_Validated(sender, e);//先传值，再修改
             }
@@ -581,21 +601,24 @@ namespace SolvaNor
 
 
         /// <summary>
-        /// Months 9 to 12 and month 1 count as the autumn term of the current year; months 2 to 8
-        /// count as spring. In month 10 of year Y the grade list is Y-2, Y-1, Y级. In month 5 it is
-        /// Y-3, Y-2, Y-1级. In both cases the oldest entry is selected.
+        /// Months 9 to 12 and month 1 count as the autumn term of the school year that began in
+        /// September; months 2 to 8 count as spring. In month 10 of year Y the grade list is Y-2,
+        /// Y-1, Y级, and in month 1 of year Y+1 it is the same. In month 5 it is Y-3, Y-2, Y-1级.
+        /// In both cases the oldest entry is selected.
         /// </summary>
         private void pane_info_Load(object sender, EventArgs e)
         {
             BindComboBox_ziti();
-            string  a = DateTime.Now.Year.ToString();
+            // A month earlier, January falls in the year its autumn term began.
+            int year = DateTime.Now.AddMonths(-1).Year;
+            string  a = year.ToString();
             string b = DateTime.Now.Month.ToString();
             if (Convert.ToInt32(b) >= 9 || Convert.ToInt32(b)<2)
             {
                 term.Text = a + "年秋期";
-                combo_grade.Items.Add((DateTime.Now.Year - 2) + "级");
-                combo_grade.Items.Add((DateTime.Now.Year - 1) + "级");
-                combo_grade.Items.Add((DateTime.Now.Year) + "级");
+                combo_grade.Items.Add((year - 2) + "级");
+                combo_grade.Items.Add((year - 1) + "级");
+                combo_grade.Items.Add((year) + "级");
                 // Setting SelectedIndex fires combo_grade_SelectedIndexChanged, which refreshes
                 // the preview right away.
                 combo_grade.SelectedIndex = 0;

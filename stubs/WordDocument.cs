@@ -255,17 +255,15 @@ namespace Microsoft.Office.Interop.Word
 
         /// <summary>
         /// wdGoToPage: the start of page Count (or Name, as Word takes it too). wdGoToHeading: the model has no heading styles,
-        /// so no heading is found and the insertion point goes to the start of the document.
+        /// so no heading is found and the selection stays as it was.
         /// </summary>
         public Range GoTo(ref object What, ref object Which, ref object Count, ref object Name)
         {
             int pos = 0;
-            if ((WdGoToItem)What == WdGoToItem.wdGoToPage)
-            {
-                int page = Convert.ToInt32(Count is System.Reflection.Missing ? Name : Count), seen = 1;
-                for (int i = 0; i < story.Count && seen < page; i++)
-                    if (story.Chars[i].C == '\f' && story.Chars[i].Obj == null && ++seen == page) pos = i + 1;
-            }
+            if ((WdGoToItem)What != WdGoToItem.wdGoToPage) return Range;
+            int page = Convert.ToInt32(Count is System.Reflection.Missing ? Name : Count), seen = 1;
+            for (int i = 0; i < story.Count && seen < page; i++)
+                if (story.Chars[i].C == '\f' && story.Chars[i].Obj == null && ++seen == page) pos = i + 1;
             start = end = pos;
             return Range;
         }

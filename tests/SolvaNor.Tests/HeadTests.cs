@@ -42,6 +42,8 @@ namespace SolvaNor.Tests
             Host.Run(new[] { "一、选择题" }, host =>
             {
                 var pane = TitlePane(host);
+                pane.Get<ComboBox>("author_size").Text = "12";
+                pane.Get<ComboBox>("title_size").Text = "10.5";
                 pane.Get<TextBox>("school_name").Text = "育才中学";
                 var grade = pane.Get<ComboBox>("combo_grade");
                 grade.SelectedIndex = 1;
@@ -57,7 +59,7 @@ namespace SolvaNor.Tests
                 var doc = host.Application.ActiveDocument;
                 Assert.Equal("育才中学高" + grade.Text + pane.Get<TextBox>("term").Text + "期中考试\r", doc.Paragraphs[1].Range.Text);
                 Assert.Equal("数学(理科)试题\r", doc.Paragraphs[2].Range.Text);
-                foreach (var (line, size, bold) in new[] { (1, 15f, 0), (2, 22f, 1) })
+                foreach (var (line, size, bold) in new[] { (1, 10.5f, 0), (2, 22f, 1) })
                 {
                     var text = doc.Paragraphs[line].Range;
                     text.SetRange(text.Start, text.End - 1);
@@ -67,7 +69,7 @@ namespace SolvaNor.Tests
                 Assert.Equal(new[] { "命题人：", "张三\r李四", "\t审题人：", "王五", "\t做题人：", "" },
                     Enumerable.Range(1, 6).Select(c => table.Cell(1, c).Range.Text));
                 Assert.Equal("宋体", table.Range.Font.Name);
-                Assert.Equal(new[] { 10.5f, 0f }, new[] { table.Range.Font.Size, table.Range.Font.Bold });
+                Assert.Equal(new[] { 12f, 0f }, new[] { table.Range.Font.Size, table.Range.Font.Bold });
                 Assert.Equal(Word.WdParagraphAlignment.wdAlignParagraphRight, table.Cell(1, 3).Range.ParagraphFormat.Alignment);
                 Assert.Equal(Word.WdRowAlignment.wdAlignRowCenter, table.Rows.Alignment);
                 Assert.Equal("一、选择题\r", doc.Paragraphs.Last().Range.Text);
