@@ -175,10 +175,16 @@ namespace SolvaNor
                     check_of_other_caution.Checked = false;
                     text_of_other_caution.Text = @"";
                     break;
-                // Only the structure text and the other-reminder text are set here; the six
-                // caution check boxes keep whatever state they already had.
+                // The ticks are the default case's, so none are left from the subject before.
                 case "数学":
                     text_of_structure.Text = @"本试卷共 5 页，23 小题，满分 150 分。考试用时120分钟。";
+                    check_da_juan_qian.Checked = true;
+                    check_hui_da_xuan.Checked = true;
+                    check_qing_an_zhao.Checked = true;
+                    check_zuo_tu_ti.Checked = false;
+                    check_bao_chi_ka.Checked = false;
+                    check_kao_shi_jie.Checked = true;
+                    check_of_other_caution.Checked = false;
                     text_of_other_caution.Text = @"";
                     break;
                 case "英语":
@@ -474,6 +480,8 @@ namespace SolvaNor
             sf.LineAlignment = StringAlignment.Center;
             sf.Alignment = StringAlignment.Center;
             e.Graphics.DrawString(tabControl_caution.Controls[e.Index].Text, SystemInformation.MenuFont, sb, r, sf);
+            sb.Dispose();
+            sf.Dispose();
 
         }
         /// <summary>
