@@ -153,10 +153,10 @@ namespace SolvaNor
             // already open.
             WpfApplication1.MainWindow wpfwindow = new WpfApplication1.MainWindow();
             IntPtr ptrWnd = GetForegroundWindow();
-            System.Windows.Interop.WindowInteropHelper windowsFormsHelper = new System.Windows.Interop.WindowInteropHelper(wpfwindow);
+            System.Windows.Interop.WindowInteropHelper interopHelper = new System.Windows.Interop.WindowInteropHelper(wpfwindow);
             // Making the foreground window, normally Word's, the owner keeps this WPF window above
             // it.
-            windowsFormsHelper.Owner = ptrWnd;
+            interopHelper.Owner = ptrWnd;
             wpfwindow.WindowStartupLocation = System.Windows.WindowStartupLocation.CenterScreen;
 
             if (!isOpened)
@@ -164,7 +164,7 @@ namespace SolvaNor
                 isOpened = true;
                 // isOpened follows the window's visibility. Closing or hiding the window sets it
                 // back to false so the next click opens a fresh window.
-                wpfwindow.IsVisibleChanged += (s, e2) => isOpened = (bool)wpfwindow.IsVisible;
+                wpfwindow.IsVisibleChanged += (s, e2) => isOpened = wpfwindow.IsVisible;
                 wpfwindow.Show();
             }
         }
@@ -288,9 +288,6 @@ namespace SolvaNor
                     if (oInlineShape.Width <= 5.66929f || //当图片长度或者宽度<0.2cm
                         oInlineShape.Height <= 5.66929f)
                     {
-                        float w = oInlineShape.Width;
-                        float h = oInlineShape.Height;
-
                         n += 1;
                     }
                 }
@@ -311,9 +308,8 @@ namespace SolvaNor
 
                         // Word.Shape.Select takes its argument by ref, so a Missing value is
                         // placed in a local first.
-                        Word.Shape ws = oShape;
                         object objItem = Type.Missing;
-                        ws.Select(ref objItem);
+                        oShape.Select(ref objItem);
                         oShape.Width = 100.0f * w;
                         oShape.Height = 100.0f * h;
                         n += 1;
@@ -435,9 +431,8 @@ namespace SolvaNor
                         float w = oShape.Width;
                         float h = oShape.Height;
 
-                        Word.Shape ws = oShape;
                         object objItem = Type.Missing;
-                        ws.Select(ref objItem);
+                        oShape.Select(ref objItem);
                         oShape.Width = 100.0f * w;
                         oShape.Height = 100.0f * h;
                         // The floating-shape pass gives the same three choices as the inline pass.
@@ -451,9 +446,8 @@ namespace SolvaNor
                         {
                             oShape.Width = w;
                             oShape.Height = h;
-                            Word.Shape wsh = oShape;
                             objItem = Type.Missing;
-                            wsh.Select(ref objItem);
+                            oShape.Select(ref objItem);
                         }
                     }
                 }
@@ -470,26 +464,22 @@ namespace SolvaNor
         {
             // The button's Label text is passed as the wrap key. It must match a case string in
             // change_pic_location exactly, or no wrap type is set.
-            string SurroundType = button24.Label;
-            change_pic_location(SurroundType); // 打包成函数
+            change_pic_location(button24.Label); // 打包成函数
         }
 
         private void button26_Click(object sender, RibbonControlEventArgs e)
         {
-            string SurroundType = button26.Label;
-            change_pic_location(SurroundType); // 打包成函数
+            change_pic_location(button26.Label); // 打包成函数
         }
 
         private void button27_Click(object sender, RibbonControlEventArgs e)
         {
-            string SurroundType = button27.Label;
-            change_pic_location(SurroundType); // 打包成函数
+            change_pic_location(button27.Label); // 打包成函数
         }
 
         private void button28_Click(object sender, RibbonControlEventArgs e)
         {
-            string SurroundType = button28.Label;
-            change_pic_location(SurroundType); // 打包成函数
+            change_pic_location(button28.Label); // 打包成函数
         }
 
 
@@ -497,20 +487,17 @@ namespace SolvaNor
 
         private void button29_Click(object sender, RibbonControlEventArgs e)
         {
-            string SurroundType = button29.Label;
-            change_pic_location(SurroundType); // 打包成函数
+            change_pic_location(button29.Label); // 打包成函数
         }
 
         private void button30_Click(object sender, RibbonControlEventArgs e)
         {
-            string SurroundType = button30.Label;
-            change_pic_location(SurroundType); // 打包成函数
+            change_pic_location(button30.Label); // 打包成函数
         }
 
         private void button31_Click(object sender, RibbonControlEventArgs e)
         {
-            string SurroundType = button31.Label;
-            change_pic_location(SurroundType); // 打包成函数
+            change_pic_location(button31.Label); // 打包成函数
         }
 
         /// <summary>
@@ -524,7 +511,6 @@ namespace SolvaNor
 
             foreach (Word.InlineShape oInlineShape in m_app.ActiveDocument.InlineShapes.Cast<Word.InlineShape>().ToList())
             {
-                Word.Application App = Globals.ThisAddIn.Application;
                 // ConvertToShape turns an inline picture into a floating shape. The wrap is then
                 // set on the shape it returns.
                 Word.Shape oShape = oInlineShape.ConvertToShape();
@@ -558,7 +544,7 @@ namespace SolvaNor
             // Shapes below then sets the wrap on every floating shape.
             foreach (Word.InlineShape oInlineShape in m_app.ActiveDocument.InlineShapes)
             {
-                Word.Shape oShape = oInlineShape.ConvertToShape();
+                oInlineShape.ConvertToShape();
             }
             // Every floating shape in the main document gets the chosen wrap, including shapes
             // that were floating before this call.
@@ -629,8 +615,7 @@ namespace SolvaNor
             {
                 delAuthMarkForm = new delAuthorMark(); //创建新实体。
 
-                IntPtr intPtr = Process.GetCurrentProcess().MainWindowHandle;
-                NativeWindow NativeWin = NativeWindow.FromHandle(intPtr);
+                NativeWindow NativeWin = NativeWindow.FromHandle(Process.GetCurrentProcess().MainWindowHandle);
                 delAuthMarkForm.StartPosition = FormStartPosition.Manual;
                 // The dialog is placed from the primary monitor size, not from Word's window.
                 int ws = SystemInformation.PrimaryMonitorSize.Width; //获取显示器分辨率
