@@ -67,14 +67,11 @@ namespace SolvaNor
                 m_app.ActiveWindow.Selection.WholeStory(); //选中全文
                 ZiTi_setting(sender, e);
                 //选择完毕后将光标放到文件末尾
-                Microsoft.Office.Interop.Word.Selection m_selection = m_app.Selection;
-                object unit;   //设置单位
-                object extend;
-                unit = Type.Missing;
-                extend = Type.Missing;
+                object unit = Type.Missing;   //设置单位
+                object extend = Type.Missing;
                 // With Unit and Extend left as Missing, Word uses its defaults, which move the
                 // cursor and drop the highlight of the whole-document selection.
-                m_selection.EndKey(ref unit, ref extend);
+                m_app.Selection.EndKey(ref unit, ref extend);
             }
             else
             {
@@ -99,7 +96,6 @@ namespace SolvaNor
             //处理西文字体
             if (ck_Font_1.Checked)
             {
-                m_app.Selection.Font.NameAscii = "Times New Roman";
                 m_app.Selection.Font.NameAscii = "Times New Roman";
                 // NameOther covers characters that are neither ASCII nor East Asian.
                 m_app.Selection.Font.NameOther = "Times New Roman";
@@ -205,8 +201,6 @@ namespace SolvaNor
             //带下划线的空格替换为____
             if (ck_Font_7.Checked)
             {
-                object Replace = Microsoft.Office.Interop.Word.WdReplace.wdReplaceAll;
-
                 //替换内容
                 m_app.Selection.Find.ClearFormatting();
                 // Each underlined space becomes one underscore with no underline. A blank of 6
@@ -224,13 +218,13 @@ namespace SolvaNor
                 m_app.Selection.Find.Replacement.Font.Underline = Microsoft.Office.Interop.Word.WdUnderline.wdUnderlineNone;
 
                 //替换
-                object regreaplce = Microsoft.Office.Interop.Word.WdReplace.wdReplaceAll;
+                object replace = Microsoft.Office.Interop.Word.WdReplace.wdReplaceAll;
                 // The 11th argument is Replace. The other arguments are Missing, so Find keeps the
                 // text, format and wrap settings set above.
                 m_app.Selection.Find.Execute(
                     ref nothing, ref nothing, ref nothing, ref nothing,
                     ref nothing, ref nothing, ref nothing, ref nothing,
-                    ref nothing, ref nothing, ref regreaplce, ref nothing,
+                    ref nothing, ref nothing, ref replace, ref nothing,
                     ref nothing, ref nothing, ref nothing);
             }
             //取消文字下的下划线
@@ -257,7 +251,7 @@ namespace SolvaNor
             if (ck_Font_12.Checked)
             {
                 // 0 points is standard spacing.
-                m_app.Selection.Font.Spacing = float.Parse(("0"));
+                m_app.Selection.Font.Spacing = 0;
             }
             //字符大小缩放
             if (ck_Font_13.Checked)
