@@ -132,7 +132,7 @@ namespace SolvaNor
             this.check_kao_shi_jie.Text = "考试结束后，将本试卷和答题卡一并交回。";
             this.check_kao_shi_jie.UseVisualStyleBackColor = true;
             this.check_kao_shi_jie.CheckedChanged += new System.EventHandler(this.check_kao_shi_jie_CheckedChanged);
-            this.check_kao_shi_jie.MouseClick += new System.Windows.Forms.MouseEventHandler(this.check_kao_shi_jie_CheckedChanged);
+            this.check_kao_shi_jie.MouseClick += new System.Windows.Forms.MouseEventHandler(this.check_kao_shi_jie_MouseClick);
             // 
             // check_bao_chi_ka
             // 
@@ -144,8 +144,8 @@ namespace SolvaNor
             this.check_bao_chi_ka.TabIndex = 6;
             this.check_bao_chi_ka.Text = "保持卡面淸洁，不要折叠、不要弄破。禁止使用涂改液、修正带改错，或用胶带纸粘扯欲修改的内容。";
             this.check_bao_chi_ka.UseVisualStyleBackColor = true;
-            this.check_bao_chi_ka.CheckedChanged += new System.EventHandler(this.check_bao_chi_ka_CheckedChanged_1);
-            this.check_bao_chi_ka.Click += new System.EventHandler(this.check_bao_chi_ka_CheckedChanged);
+            this.check_bao_chi_ka.CheckedChanged += new System.EventHandler(this.check_bao_chi_ka_CheckedChanged);
+            this.check_bao_chi_ka.Click += new System.EventHandler(this.check_bao_chi_ka_Click);
             // 
             // check_zuo_tu_ti
             // 
@@ -157,8 +157,8 @@ namespace SolvaNor
             this.check_zuo_tu_ti.TabIndex = 5;
             this.check_zuo_tu_ti.Text = "作图题可先用铅笔画出，确定后再用0.5毫米黑色墨迹签字笔描清楚。";
             this.check_zuo_tu_ti.UseVisualStyleBackColor = true;
-            this.check_zuo_tu_ti.CheckedChanged += new System.EventHandler(this.check_zuo_tu_ti_CheckedChanged_1);
-            this.check_zuo_tu_ti.Click += new System.EventHandler(this.check_zuo_tu_ti_CheckedChanged);
+            this.check_zuo_tu_ti.CheckedChanged += new System.EventHandler(this.check_zuo_tu_ti_CheckedChanged);
+            this.check_zuo_tu_ti.Click += new System.EventHandler(this.check_zuo_tu_ti_Click);
             // 
             // check_qing_an_zhao
             // 
@@ -170,8 +170,8 @@ namespace SolvaNor
             this.check_qing_an_zhao.TabIndex = 4;
             this.check_qing_an_zhao.Text = "请按照题号顺序在各题目的答题区域内作答，超出答题区域书写的答案无效。在草稿纸、试题卷上答题无效。";
             this.check_qing_an_zhao.UseVisualStyleBackColor = true;
-            this.check_qing_an_zhao.CheckedChanged += new System.EventHandler(this.check_qing_an_zhao_CheckedChanged_1);
-            this.check_qing_an_zhao.Click += new System.EventHandler(this.check_qing_an_zhao_CheckedChanged);
+            this.check_qing_an_zhao.CheckedChanged += new System.EventHandler(this.check_qing_an_zhao_CheckedChanged);
+            this.check_qing_an_zhao.Click += new System.EventHandler(this.check_qing_an_zhao_Click);
             // 
             // check_hui_da_xuan
             // 
@@ -183,7 +183,7 @@ namespace SolvaNor
             this.check_hui_da_xuan.TabIndex = 3;
             this.check_hui_da_xuan.Text = "回答选择题时，选出每小题答案后，用铅笔把答题卡上对应题目的答案标号涂黑。如需改动，用橡皮擦干净后，再选涂其它答案标号。回答非选择题时，将答案写在答题卡上。写在本试卷上无效。";
             this.check_hui_da_xuan.UseVisualStyleBackColor = true;
-            this.check_hui_da_xuan.Click += new System.EventHandler(this.check_hui_da_xuan_CheckedChanged);
+            this.check_hui_da_xuan.Click += new System.EventHandler(this.check_hui_da_xuan_Click);
             // 
             // check_da_juan_qian
             // 
@@ -195,7 +195,7 @@ namespace SolvaNor
             this.check_da_juan_qian.TabIndex = 2;
             this.check_da_juan_qian.Text = "答卷前，考生务必将自己的姓名、班级、准考证号填写在答题卡上。";
             this.check_da_juan_qian.UseVisualStyleBackColor = true;
-            this.check_da_juan_qian.Click += new System.EventHandler(this.check_da_juan_qian_CheckedChanged);
+            this.check_da_juan_qian.Click += new System.EventHandler(this.check_da_juan_qian_Click);
             // 
             // tabControl_caution
             // 
@@ -245,8 +245,8 @@ namespace SolvaNor
             this.tex_da_juan_qian.TabIndex = 0;
             this.tex_da_juan_qian.Text = "答卷前，考生务必将自己的姓名、班级、准考证号填写在答题卡上。";
             this.tex_da_juan_qian.TextChanged += new System.EventHandler(this.tex_da_juan_qian_TextChanged);
-            this.tex_da_juan_qian.MouseLeave += new System.EventHandler(this.pan_caution_data_Validated);
-            this.tex_da_juan_qian.Validated += new System.EventHandler(this.pan_caution_data_Validated);
+            this.tex_da_juan_qian.MouseLeave += new System.EventHandler(this.pane_caution_data_Validated);
+            this.tex_da_juan_qian.Validated += new System.EventHandler(this.pane_caution_data_Validated);
             // 
             // caution_2
             // 
@@ -275,8 +275,8 @@ namespace SolvaNor
             this.text_hui_da.TabIndex = 1;
             this.text_hui_da.Text = "回答选择题时，选出每小题答案后，用铅笔把答题卡上对应题目的答案标号涂黑。如需改动，用橡皮擦干净后，再选涂其它答案标号。回答非选择题时，将答案写在答题卡上。写在本试卷上无效。";
             this.text_hui_da.TextChanged += new System.EventHandler(this.text_hui_da_TextChanged);
-            this.text_hui_da.MouseLeave += new System.EventHandler(this.pan_caution_data_Validated);
-            this.text_hui_da.Validated += new System.EventHandler(this.pan_caution_data_Validated);
+            this.text_hui_da.MouseLeave += new System.EventHandler(this.pane_caution_data_Validated);
+            this.text_hui_da.Validated += new System.EventHandler(this.pane_caution_data_Validated);
             // 
             // caution_3
             // 
@@ -304,8 +304,8 @@ namespace SolvaNor
             this.text_an_zhao_ti_hao.TabIndex = 1;
             this.text_an_zhao_ti_hao.Text = "请按照题号顺序在各题目的答题区域内作答，超出答题区域书写的答案无效。在草稿纸、试题卷上答题无效。";
             this.text_an_zhao_ti_hao.TextChanged += new System.EventHandler(this.text_an_zhao_ti_hao_TextChanged);
-            this.text_an_zhao_ti_hao.MouseLeave += new System.EventHandler(this.pan_caution_data_Validated);
-            this.text_an_zhao_ti_hao.Validated += new System.EventHandler(this.pan_caution_data_Validated);
+            this.text_an_zhao_ti_hao.MouseLeave += new System.EventHandler(this.pane_caution_data_Validated);
+            this.text_an_zhao_ti_hao.Validated += new System.EventHandler(this.pane_caution_data_Validated);
             // 
             // caution_4
             // 
@@ -360,8 +360,8 @@ namespace SolvaNor
             this.text_bao_chi_ka_mian.TabIndex = 0;
             this.text_bao_chi_ka_mian.Text = "保持卡面淸洁，不要折叠、不要弄破。禁止使用涂改液、修正带改错，或用胶带纸粘扯。";
             this.text_bao_chi_ka_mian.TextChanged += new System.EventHandler(this.text_bao_chi_ka_mian_TextChanged);
-            this.text_bao_chi_ka_mian.MouseLeave += new System.EventHandler(this.pan_caution_data_Validated);
-            this.text_bao_chi_ka_mian.Validated += new System.EventHandler(this.pan_caution_data_Validated);
+            this.text_bao_chi_ka_mian.MouseLeave += new System.EventHandler(this.pane_caution_data_Validated);
+            this.text_bao_chi_ka_mian.Validated += new System.EventHandler(this.pane_caution_data_Validated);
             // 
             // caution_6
             // 
@@ -389,8 +389,8 @@ namespace SolvaNor
             this.text_kao_shi_jie_shu_hou.TabIndex = 1;
             this.text_kao_shi_jie_shu_hou.Text = "考试结束后，将本试卷和答题卡一并交回。";
             this.text_kao_shi_jie_shu_hou.TextChanged += new System.EventHandler(this.text_kao_shi_jie_shu_hou_TextChanged);
-            this.text_kao_shi_jie_shu_hou.MouseLeave += new System.EventHandler(this.pan_caution_data_Validated);
-            this.text_kao_shi_jie_shu_hou.Validated += new System.EventHandler(this.pan_caution_data_Validated);
+            this.text_kao_shi_jie_shu_hou.MouseLeave += new System.EventHandler(this.pane_caution_data_Validated);
+            this.text_kao_shi_jie_shu_hou.Validated += new System.EventHandler(this.pane_caution_data_Validated);
             // 
             // splitContainer1
             // 
@@ -443,7 +443,7 @@ namespace SolvaNor
             this.check_of_structure.TabIndex = 0;
             this.check_of_structure.UseVisualStyleBackColor = true;
             this.check_of_structure.CheckedChanged += new System.EventHandler(this.check_of_structure_CheckedChanged);
-            this.check_of_structure.Validated += new System.EventHandler(this.pan_caution_data_Validated);
+            this.check_of_structure.Validated += new System.EventHandler(this.pane_caution_data_Validated);
             // 
             // text_of_structure
             // 
@@ -454,8 +454,8 @@ namespace SolvaNor
             this.text_of_structure.Name = "text_of_structure";
             this.text_of_structure.Size = new System.Drawing.Size(395, 58);
             this.text_of_structure.TabIndex = 1;
-            this.text_of_structure.MouseLeave += new System.EventHandler(this.pan_caution_data_Validated);
-            this.text_of_structure.Validated += new System.EventHandler(this.pan_caution_data_Validated);
+            this.text_of_structure.MouseLeave += new System.EventHandler(this.pane_caution_data_Validated);
+            this.text_of_structure.Validated += new System.EventHandler(this.pane_caution_data_Validated);
             // 
             // splitContainer5
             // 
@@ -506,7 +506,7 @@ namespace SolvaNor
             this.check_of_other_caution.Size = new System.Drawing.Size(14, 13);
             this.check_of_other_caution.TabIndex = 8;
             this.check_of_other_caution.UseVisualStyleBackColor = true;
-            this.check_of_other_caution.CheckedChanged += new System.EventHandler(this.pan_caution_data_Validated);
+            this.check_of_other_caution.CheckedChanged += new System.EventHandler(this.pane_caution_data_Validated);
             // 
             // text_of_other_caution
             // 
@@ -517,8 +517,8 @@ namespace SolvaNor
             this.text_of_other_caution.Name = "text_of_other_caution";
             this.text_of_other_caution.Size = new System.Drawing.Size(395, 248);
             this.text_of_other_caution.TabIndex = 9;
-            this.text_of_other_caution.MouseLeave += new System.EventHandler(this.pan_caution_data_Validated);
-            this.text_of_other_caution.Validated += new System.EventHandler(this.pan_caution_data_Validated);
+            this.text_of_other_caution.MouseLeave += new System.EventHandler(this.pane_caution_data_Validated);
+            this.text_of_other_caution.Validated += new System.EventHandler(this.pane_caution_data_Validated);
             // 
             // splitter1
             // 
@@ -570,7 +570,7 @@ namespace SolvaNor
             this.reset_subject_of_active_pane.TabIndex = 12;
             this.reset_subject_of_active_pane.Text = "参数重置";
             this.reset_subject_of_active_pane.UseVisualStyleBackColor = true;
-            this.reset_subject_of_active_pane.Click += new System.EventHandler(this.button2_Click);
+            this.reset_subject_of_active_pane.Click += new System.EventHandler(this.reset_subject_of_active_pane_Click);
             // 
             // insert_caution_to_doc
             // 

@@ -16,7 +16,7 @@ namespace SolvaNor
 
         private void pane_caution_Load(object sender, EventArgs e)
         {
-            change_attetion_set();
+            change_attention_set();
         }
 
         /// <summary>
@@ -26,7 +26,7 @@ namespace SolvaNor
         /// </summary>
         private void pane_caution_Enter(object sender, EventArgs e)
         {
-            change_attetion_set();
+            change_attention_set();
         }
 
         private void pane_caution_Click(object sender, EventArgs e)
@@ -50,7 +50,7 @@ namespace SolvaNor
         /// and any other name falls to the default case with × placeholders. It never touches
         /// check_of_structure, so calling it from that box's CheckedChanged does not recurse.
         /// </summary>
-        public void change_attetion_set()
+        public void change_attention_set()
         {
             switch (ThisAddIn.subject_in_chuan_di.Trim())
             {
@@ -241,8 +241,8 @@ namespace SolvaNor
         /// </summary>
         public void check_of_structure_CheckedChanged(object sender, EventArgs e)
         {
-            change_attetion_set();
-            pan_caution_data_Validated(sender, e);
+            change_attention_set();
+            pane_caution_data_Validated(sender, e);
         }
         private void attention_check_box_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -309,7 +309,7 @@ namespace SolvaNor
         /// Copies the current subject into the label; the label's TextChanged handler then reloads
         /// the defaults.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void reset_subject_of_active_pane_Click(object sender, EventArgs e)
         {
             label_of_subject.Text = ThisAddIn.subject_in_chuan_di.Trim();
         }
@@ -319,7 +319,7 @@ namespace SolvaNor
         /// </summary>
         private void label_of_subject_TextChanged(object sender, EventArgs e)
         {
-            change_attetion_set();
+            change_attention_set();
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ namespace SolvaNor
             Word.Document doc = m_app.ActiveDocument;
 
 
-            string text_for_of_structure = "";
+            string text_for_structure = "";
             string text_for_other;
             string attention="";
             if (check_of_structure.Checked)
@@ -342,7 +342,7 @@ namespace SolvaNor
   
                  // The two newlines leave a blank line between the structure line and whatever
                  // follows it.
-                 text_for_of_structure = text_of_structure.Text + "\n"+ "\n";
+                 text_for_structure = text_of_structure.Text + "\n"+ "\n";
 
             }
 
@@ -355,7 +355,7 @@ namespace SolvaNor
             m_app. Selection. TypeParagraph();
             // InsertAfter widens the selection over the new text, so the alignment and size set
             // below apply to the structure line.
-            m_app.Selection.InsertAfter(text_for_of_structure);
+            m_app.Selection.InsertAfter(text_for_structure);
             m_app.Selection.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             m_app.Selection.Font.Size = 10.5f;
 
@@ -490,7 +490,7 @@ namespace SolvaNor
         /// hold the six caution texts in check-box order. It is wired to MouseLeave as well as
         /// Validated, so the array follows the boxes even without a focus change.
         /// </summary>
-        private void pan_caution_data_Validated(object sender, EventArgs e)
+        private void pane_caution_data_Validated(object sender, EventArgs e)
         {
 
             if (check_of_structure.Checked)
@@ -522,11 +522,10 @@ namespace SolvaNor
 
         }
         /// <summary>
-        /// Wired to Click, not CheckedChanged, so it runs only on a user click and not when
-        /// change_attetion_set sets Checked. It marks this box light blue, clears the other five
-        /// and shows the matching edit page.
+        /// Runs on Click, so only on a user click and not when change_attention_set sets Checked.
+        /// It marks this box light blue, clears the other five and shows the matching edit page.
         /// </summary>
-        private void check_da_juan_qian_CheckedChanged(object sender, EventArgs e)
+        private void check_da_juan_qian_Click(object sender, EventArgs e)
         {
             check_da_juan_qian.BackColor = Color.LightBlue;
             check_hui_da_xuan.BackColor = Color.Transparent;
@@ -541,7 +540,7 @@ namespace SolvaNor
 
         }
 
-        private void check_hui_da_xuan_CheckedChanged(object sender, EventArgs e)
+        private void check_hui_da_xuan_Click(object sender, EventArgs e)
         {
             check_da_juan_qian.BackColor = Color.Transparent;
             check_hui_da_xuan.BackColor = Color.LightBlue;
@@ -555,7 +554,7 @@ namespace SolvaNor
             tabControl_caution.SelectedTab = tabControl_caution.TabPages["caution_2"];
         }
 
-        private void check_qing_an_zhao_CheckedChanged(object sender, EventArgs e)
+        private void check_qing_an_zhao_Click(object sender, EventArgs e)
         {
             check_da_juan_qian.BackColor = Color.Transparent;
             check_hui_da_xuan.BackColor = Color.Transparent;
@@ -568,7 +567,7 @@ namespace SolvaNor
             caution_3.Show();
             tabControl_caution.SelectedTab = tabControl_caution.TabPages["caution_3"];
         }
-        private void check_zuo_tu_ti_CheckedChanged(object sender, EventArgs e)
+        private void check_zuo_tu_ti_Click(object sender, EventArgs e)
         {
             check_da_juan_qian.BackColor = Color.Transparent;
             check_hui_da_xuan.BackColor = Color.Transparent;
@@ -582,7 +581,7 @@ namespace SolvaNor
             tabControl_caution.SelectedTab = tabControl_caution.TabPages["caution_4"];
 
         }
-        private void check_bao_chi_ka_CheckedChanged(object sender, EventArgs e)
+        private void check_bao_chi_ka_Click(object sender, EventArgs e)
         {
             check_da_juan_qian.BackColor = Color.Transparent;
             check_hui_da_xuan.BackColor = Color.Transparent;
@@ -595,11 +594,7 @@ namespace SolvaNor
             caution_5.Show();
             tabControl_caution.SelectedTab = tabControl_caution.TabPages["caution_5"];
         }
-        /// <summary>
-        /// Wired to MouseClick. The EventArgs overload of the same name further down is the one
-        /// attached to CheckedChanged, and it does nothing.
-        /// </summary>
-        private void check_kao_shi_jie_CheckedChanged(object sender, MouseEventArgs e)
+        private void check_kao_shi_jie_MouseClick(object sender, MouseEventArgs e)
         {
             check_da_juan_qian.BackColor = Color.Transparent;
             check_hui_da_xuan.BackColor = Color.Transparent;
@@ -617,7 +612,7 @@ namespace SolvaNor
 
         }
 
-        private void check_zuo_tu_ti_CheckedChanged_1(object sender, EventArgs e)
+        private void check_zuo_tu_ti_CheckedChanged(object sender, EventArgs e)
         {
 
         }
@@ -627,11 +622,11 @@ namespace SolvaNor
 
         }
 
-        private void check_bao_chi_ka_CheckedChanged_1(object sender, EventArgs e)
+        private void check_bao_chi_ka_CheckedChanged(object sender, EventArgs e)
         {
 
         }
-        private void check_qing_an_zhao_CheckedChanged_1(object sender, EventArgs e)
+        private void check_qing_an_zhao_CheckedChanged(object sender, EventArgs e)
         {
 
         }
