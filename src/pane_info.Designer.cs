@@ -256,9 +256,9 @@ namespace SolvaNor {
             this.title_font.Size = new System.Drawing.Size(95, 26);
             this.title_font.TabIndex = 4;
             this.title_font.Text = "楷体";
-            this.title_font.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.cboFont1_DrawItem);
-            this.title_font.MeasureItem += new System.Windows.Forms.MeasureItemEventHandler(this.cboFont1_MeasureItem);
-            this.title_font.Validated += new System.EventHandler(this.cboFont1_Validated);
+            this.title_font.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.title_font_DrawItem);
+            this.title_font.MeasureItem += new System.Windows.Forms.MeasureItemEventHandler(this.title_font_MeasureItem);
+            this.title_font.Validated += new System.EventHandler(this.title_font_Validated);
             this.title_font.TextChanged += new System.EventHandler(this.info_preview_fresh);
             // 
             // term
@@ -483,9 +483,9 @@ namespace SolvaNor {
             this.subject_font.Size = new System.Drawing.Size(95, 26);
             this.subject_font.TabIndex = 9;
             this.subject_font.Text = "宋体";
-            this.subject_font.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.cboFont2_DrawItem);
-            this.subject_font.MeasureItem += new System.Windows.Forms.MeasureItemEventHandler(this.cboFont2_MeasureItem);
-            this.subject_font.Validated += new System.EventHandler(this.cboFont2_Validated);
+            this.subject_font.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.subject_font_DrawItem);
+            this.subject_font.MeasureItem += new System.Windows.Forms.MeasureItemEventHandler(this.subject_font_MeasureItem);
+            this.subject_font.Validated += new System.EventHandler(this.subject_font_Validated);
             this.subject_font.TextChanged += new System.EventHandler(this.info_preview_fresh);
             // 
             // splitContainer3
@@ -622,9 +622,9 @@ namespace SolvaNor {
             this.author_font.Size = new System.Drawing.Size(95, 26);
             this.author_font.TabIndex = 21;
             this.author_font.Text = "宋体";
-            this.author_font.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.cboFont3_DrawItem);
-            this.author_font.MeasureItem += new System.Windows.Forms.MeasureItemEventHandler(this.cboFont3_MeasureItem);
-            this.author_font.Validated += new System.EventHandler(this.cboFont3_Validated);
+            this.author_font.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.author_font_DrawItem);
+            this.author_font.MeasureItem += new System.Windows.Forms.MeasureItemEventHandler(this.author_font_MeasureItem);
+            this.author_font.Validated += new System.EventHandler(this.author_font_Validated);
             // 
             // testee3
             // 
@@ -891,7 +891,7 @@ namespace SolvaNor {
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.SplitContainer splitContainer5;
 	private System.Collections.Generic.List<string> listNew= new System.Collections.Generic.List<string>();
-	private System.Collections.Generic.List<string> listOnit = new System.Collections.Generic.List<string>();
+	private System.Collections.Generic.List<string> font_names = new System.Collections.Generic.List<string>();
 
         public static string[] pane_info_data= new string[24];
         public static string subject_in_chuan_di="";

@@ -55,36 +55,36 @@ namespace SolvaNor
 
         /// <summary>
         /// Fills all three font boxes from one list, in this order. It runs on every Load, and only
-        /// listOnit is cleared first, so the combo items themselves are appended to.
+        /// font_names is cleared first, so the combo items themselves are appended to.
         /// </summary>
         private void BindComboBox_ziti()
         {
-            listOnit.Clear();
-            listOnit.Add("宋体");
-            listOnit.Add("黑体");
-            listOnit.Add("楷体");
-            listOnit.Add("仿宋");
-            listOnit.Add("微软雅黑");
-            listOnit.Add("Arial");
-            listOnit.Add("Times New Roman");
-            listOnit.Add("隶书");
-            listOnit.Add("幼圆");
-            listOnit.Add("方正姚体");
-            listOnit.Add("华文细黑");
-            listOnit.Add("华文楷体");
-            listOnit.Add("华文宋体");
-            listOnit.Add("华文中宋");
-            listOnit.Add("华文仿宋");
-            listOnit.Add("华文琥珀");
-            listOnit.Add("华文隶书");
-            listOnit.Add("华文行楷");
-            listOnit.Add("华文新魏");
+            font_names.Clear();
+            font_names.Add("宋体");
+            font_names.Add("黑体");
+            font_names.Add("楷体");
+            font_names.Add("仿宋");
+            font_names.Add("微软雅黑");
+            font_names.Add("Arial");
+            font_names.Add("Times New Roman");
+            font_names.Add("隶书");
+            font_names.Add("幼圆");
+            font_names.Add("方正姚体");
+            font_names.Add("华文细黑");
+            font_names.Add("华文楷体");
+            font_names.Add("华文宋体");
+            font_names.Add("华文中宋");
+            font_names.Add("华文仿宋");
+            font_names.Add("华文琥珀");
+            font_names.Add("华文隶书");
+            font_names.Add("华文行楷");
+            font_names.Add("华文新魏");
 
 
 
-            title_font.Items.AddRange(listOnit.ToArray());
-            subject_font.Items.AddRange(listOnit.ToArray());
-            author_font.Items.AddRange(listOnit.ToArray());
+            title_font.Items.AddRange(font_names.ToArray());
+            subject_font.Items.AddRange(font_names.ToArray());
+            author_font.Items.AddRange(font_names.ToArray());
         }
 
         /// <summary>
@@ -169,14 +169,14 @@ namespace SolvaNor
             // one of the switch cases. That includes list items such as "八号" and "小—", which no
             // case names.
             float fzDaXiao_author = 14;
-            if (IsNumeric(author_size.Text.ToString()))
+            if (IsNumeric(author_size.Text))
             {
-                fzDaXiao_author = Convert.ToSingle(author_size.Text.ToString());
+                fzDaXiao_author = Convert.ToSingle(author_size.Text);
             }
             else
             {
                 // Chinese size names map to points, for example 五号 = 10.5 and 小四 = 12.
-                switch (author_size.Text.ToString())
+                switch (author_size.Text)
                 {
                     case "七号": fzDaXiao_author = 5.5f; break;
                     case "小六": fzDaXiao_author = 6.5f; break;
@@ -214,7 +214,7 @@ namespace SolvaNor
         /// Each font name is drawn in its own face at 14 pt, so the list shows a sample. A new Font
         /// and brush are created on every draw, and disposed after it.
         /// </summary>
-        private void cboFont1_DrawItem(object sender, System.Windows.Forms.DrawItemEventArgs e)
+        private void title_font_DrawItem(object sender, System.Windows.Forms.DrawItemEventArgs e)
         {
             System.Drawing.Font font = new System.Drawing.Font(title_font.Items[e.Index].ToString(), 14);
 
@@ -228,14 +228,14 @@ namespace SolvaNor
         /// <summary>
         /// Row height comes from the same 14 pt font, so rows fit the sample that DrawItem draws.
         /// </summary>
-        private void cboFont1_MeasureItem(object sender, System.Windows.Forms.MeasureItemEventArgs e)
+        private void title_font_MeasureItem(object sender, System.Windows.Forms.MeasureItemEventArgs e)
         {
             System.Drawing.Font font = new System.Drawing.Font(title_font.Items[e.Index].ToString(), 14);
             e.ItemHeight = font.Height;
             font.Dispose();
         }
 
-        private void cboFont1_Validated(object sender, System.EventArgs e)
+        private void title_font_Validated(object sender, System.EventArgs e)
         {
             //目的是判定是否属于电脑支持的字体
             if (title_font.FindString(title_font.Text) == -1)
@@ -248,7 +248,7 @@ namespace SolvaNor
             }
         }
 
-        private void cboFont2_DrawItem(object sender, System.Windows.Forms.DrawItemEventArgs e)
+        private void subject_font_DrawItem(object sender, System.Windows.Forms.DrawItemEventArgs e)
         {
             System.Drawing.Font font = new System.Drawing.Font(subject_font.Items[e.Index].ToString(), 14);
 
@@ -259,14 +259,14 @@ namespace SolvaNor
             brush.Dispose();
         }
 
-        private void cboFont2_MeasureItem(object sender, System.Windows.Forms.MeasureItemEventArgs e)
+        private void subject_font_MeasureItem(object sender, System.Windows.Forms.MeasureItemEventArgs e)
         {
             System.Drawing.Font font = new System.Drawing.Font(subject_font.Items[e.Index].ToString(), 14);
             e.ItemHeight = font.Height;
             font.Dispose();
         }
 
-        private void cboFont2_Validated(object sender, System.EventArgs e)
+        private void subject_font_Validated(object sender, System.EventArgs e)
         {
             //目的是判定是否属于电脑支持的字体
             if (subject_font.FindString(subject_font.Text) == -1)
@@ -279,7 +279,7 @@ namespace SolvaNor
             }
         }
 
-        private void cboFont3_DrawItem(object sender, System.Windows.Forms.DrawItemEventArgs e)
+        private void author_font_DrawItem(object sender, System.Windows.Forms.DrawItemEventArgs e)
         {
             System.Drawing.Font font = new System.Drawing.Font(author_font.Items[e.Index].ToString(), 14);
 
@@ -290,14 +290,14 @@ namespace SolvaNor
             brush.Dispose();
         }
 
-        private void cboFont3_MeasureItem(object sender, System.Windows.Forms.MeasureItemEventArgs e)
+        private void author_font_MeasureItem(object sender, System.Windows.Forms.MeasureItemEventArgs e)
         {
             System.Drawing.Font font = new System.Drawing.Font(author_font.Items[e.Index].ToString(), 14);
             e.ItemHeight = font.Height;
             font.Dispose();
         }
 
-        private void cboFont3_Validated(object sender, System.EventArgs e)
+        private void author_font_Validated(object sender, System.EventArgs e)
         {
             //目的是判定是否属于电脑支持的字体
             if (author_font.FindString(author_font.Text) == -1)
@@ -468,13 +468,13 @@ namespace SolvaNor
                 // are measured from it.
                 int title1_length = info_preview.Lines[0].Length;
                 float fzDaXiao_title = 16;
-                if (IsNumeric(title_size.Text.ToString()))
+                if (IsNumeric(title_size.Text))
                 {
-                    fzDaXiao_title = Convert.ToSingle(title_size.Text.ToString());
+                    fzDaXiao_title = Convert.ToSingle(title_size.Text);
                 }
                 else
                 {
-                    switch (title_size.Text.ToString())
+                    switch (title_size.Text)
                     {
                         case "七号": fzDaXiao_title = 5.5f; break;
                         case "小六": fzDaXiao_title = 6.5f; break;
@@ -498,7 +498,7 @@ namespace SolvaNor
 
                 if (title_bold_check.Checked)
                 {
-                    info_preview.SelectionFont = new System.Drawing.Font(new System.Drawing.FontFamily(title_font.Text), fzDaXiao_title + 0f, FontStyle.Bold);
+                    info_preview.SelectionFont = new System.Drawing.Font(new System.Drawing.FontFamily(title_font.Text), fzDaXiao_title, FontStyle.Bold);
 
                 }
                 else
@@ -510,13 +510,13 @@ namespace SolvaNor
                 int title2_length;
 
                 float fzDaXiao_subject = 22;
-                if (IsNumeric(subject_size.Text.ToString()))
+                if (IsNumeric(subject_size.Text))
                 {
-                    fzDaXiao_subject = Convert.ToSingle(subject_size.Text.ToString());
+                    fzDaXiao_subject = Convert.ToSingle(subject_size.Text);
                 }
                 else
                 {
-                    switch (subject_size.Text.ToString())
+                    switch (subject_size.Text)
                     {
                         case "七号": fzDaXiao_subject = 5.5f; break;
                         case "小六": fzDaXiao_subject = 6.5f; break;
@@ -551,13 +551,13 @@ namespace SolvaNor
                 info_preview.SelectionLength = 0;//确认随后到来的字不变
 
                 float fzDaXiao_author = 14;
-                if (IsNumeric(author_size.Text.ToString()))
+                if (IsNumeric(author_size.Text))
                 {
-                    fzDaXiao_author = Convert.ToSingle(author_size.Text.ToString());
+                    fzDaXiao_author = Convert.ToSingle(author_size.Text);
                 }
                 else
                 {
-                    switch (author_size.Text.ToString())
+                    switch (author_size.Text)
                     {
                         case "七号": fzDaXiao_author = 5.5f; break;
                         case "小六": fzDaXiao_author = 6.5f; break;
@@ -611,11 +611,10 @@ namespace SolvaNor
             BindComboBox_ziti();
             // A month earlier, January falls in the year its autumn term began.
             int year = DateTime.Now.AddMonths(-1).Year;
-            string  a = year.ToString();
-            string b = DateTime.Now.Month.ToString();
-            if (Convert.ToInt32(b) >= 9 || Convert.ToInt32(b)<2)
+            int month = DateTime.Now.Month;
+            if (month >= 9 || month < 2)
             {
-                term.Text = a + "年秋期";
+                term.Text = year + "年秋期";
                 combo_grade.Items.Add((year - 2) + "级");
                 combo_grade.Items.Add((year - 1) + "级");
                 combo_grade.Items.Add((year) + "级");
@@ -624,7 +623,7 @@ namespace SolvaNor
                 combo_grade.SelectedIndex = 0;
             }
             else {
-                term.Text = a + "年春期";
+                term.Text = year + "年春期";
                 combo_grade.Items.Add((DateTime.Now.Year - 3) + "级");
                 combo_grade.Items.Add((DateTime.Now.Year - 2) + "级");
                 combo_grade.Items.Add((DateTime.Now.Year - 1) + "级");
