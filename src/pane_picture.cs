@@ -57,7 +57,7 @@ namespace SolvaNor
             if (ck_pic_3.Checked) { del_pic_mirror(); }
             if (ck_pic_4.Checked) { del_pic_light(); }
             if (ck_pic_5.Checked) { del_soft_edge(); }
-            if (ck_pic_6.Checked) { del_pic_prismaid(); }
+            if (ck_pic_6.Checked) { del_pic_bevel(); }
             if (ck_pic_7.Checked) { del_pic_3dRotation(); }
             if (ck_pic_8.Checked) { del_pic_edge(); }
             if (ck_pic_9.Checked) { del_pic_link(); }
@@ -101,7 +101,7 @@ namespace SolvaNor
         /// <summary>
         /// Removes bevels on floating shapes by hiding all 3D formatting, not only the bevel.
         /// </summary>
-        private void del_pic_prismaid()
+        private void del_pic_bevel()
         {
             m_app = Globals.ThisAddIn.Application;
             foreach (Word.Shape s in m_app.ActiveDocument.Shapes)
