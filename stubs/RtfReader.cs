@@ -39,7 +39,7 @@ namespace Microsoft.Office.Interop.Word
                 }
                 if (skipChars > 0) { skipChars--; return; }
                 var ch = new Ch(c, state.Font, paragraph, null);
-                if (ch.P != null) ch.P["Alignment"] = align;
+                if (ch.Paragraph != null) ch.Paragraph["Alignment"] = align;
                 result.Add(ch);
             }
 

@@ -10,16 +10,16 @@ namespace Microsoft.Office.Interop.Word
 {
     internal sealed class Ch
     {
-        public char C;
-        public Dictionary<string, object> F;
-        public Dictionary<string, object> P;
+        public char Char;
+        public Dictionary<string, object> Font;
+        public Dictionary<string, object> Paragraph;
         public object Obj;
 
-        public Ch(char c, Dictionary<string, object> f, Dictionary<string, object> p, object obj)
+        public Ch(char c, Dictionary<string, object> font, Dictionary<string, object> paragraph, object obj)
         {
-            C = c;
-            F = new Dictionary<string, object>(f);
-            P = Story.IsMark(c) ? new Dictionary<string, object>(p ?? ParagraphFormat.Plain) : null;
+            Char = c;
+            Font = new Dictionary<string, object>(font);
+            Paragraph = Story.IsMark(c) ? new Dictionary<string, object>(paragraph ?? ParagraphFormat.Plain) : null;
             Obj = obj;
         }
     }
@@ -43,7 +43,7 @@ namespace Microsoft.Office.Interop.Word
 
         internal int Count { get { return Chars.Count; } }
 
-        internal string Text(int start, int end) { return new string(Chars.Skip(start).Take(end - start).Select(c => c.C).ToArray()); }
+        internal string Text(int start, int end) { return new string(Chars.Skip(start).Take(end - start).Select(c => c.Char).ToArray()); }
 
         internal void Track(Range r)
         {
@@ -60,13 +60,13 @@ namespace Microsoft.Office.Interop.Word
         }
 
         /// <summary>The font new text typed at pos takes: that of the character before it.</summary>
-        internal Dictionary<string, object> FontAt(int pos) { return Chars[Math.Max(0, Math.Min(pos, Count) - 1)].F; }
+        internal Dictionary<string, object> FontAt(int pos) { return Chars[Math.Max(0, Math.Min(pos, Count) - 1)].Font; }
 
         /// <summary>The format of the paragraph that holds pos.</summary>
         internal Dictionary<string, object> ParagraphAt(int pos)
         {
-            for (int i = Math.Max(0, pos); i < Count; i++) if (IsMark(Chars[i].C)) return Chars[i].P;
-            return Chars[Count - 1].P;
+            for (int i = Math.Max(0, pos); i < Count; i++) if (IsMark(Chars[i].Char)) return Chars[i].Paragraph;
+            return Chars[Count - 1].Paragraph;
         }
 
         internal int Insert(int pos, string text, Dictionary<string, object> font, object obj = null)
@@ -109,7 +109,7 @@ namespace Microsoft.Office.Interop.Word
             int last = Math.Max(start, end - 1);
             for (int i = start; i < Count; i++)
             {
-                if (!IsMark(Chars[i].C)) continue;
+                if (!IsMark(Chars[i].Char)) continue;
                 yield return Chars[i];
                 if (i >= last) yield break;
             }
@@ -150,7 +150,7 @@ namespace Microsoft.Office.Interop.Word
         public int ComputeStatistics(WdStatistic Statistic, ref object IncludeFootnotesAndEndnotes)
         {
             if (Statistic != WdStatistic.wdStatisticPages) throw new NotSupportedException(Statistic.ToString());
-            return 1 + Body.Chars.Count(c => c.C == '\f' && c.Obj == null);
+            return 1 + Body.Chars.Count(c => c.Char == '\f' && c.Obj == null);
         }
     }
 
@@ -181,7 +181,7 @@ namespace Microsoft.Office.Interop.Word
             get { return story.Text(start, end).Replace("\a", "\r\a"); }
             set
             {
-                var font = start < end ? story.Chars[start].F : story.FontAt(start);
+                var font = start < end ? story.Chars[start].Font : story.FontAt(start);
                 font = new Dictionary<string, object>(font);
                 story.Remove(start, end);
                 end = start + story.Insert(start, value, font);
@@ -263,7 +263,7 @@ namespace Microsoft.Office.Interop.Word
             if ((WdGoToItem)What != WdGoToItem.wdGoToPage) return Range;
             int page = Convert.ToInt32(Count is System.Reflection.Missing ? Name : Count), seen = 1;
             for (int i = 0; i < story.Count && seen < page; i++)
-                if (story.Chars[i].C == '\f' && story.Chars[i].Obj == null && ++seen == page) pos = i + 1;
+                if (story.Chars[i].Char == '\f' && story.Chars[i].Obj == null && ++seen == page) pos = i + 1;
             start = end = pos;
             return Range;
         }
@@ -330,14 +330,14 @@ namespace Microsoft.Office.Interop.Word
         private T Get<T>(string name, T mixed)
         {
             if (range == null) return (T)(Own.TryGetValue(name, out object v) ? v : Plain[name]);
-            var values = range.Chars().Select(c => c.F[name]).Distinct().ToList();
+            var values = range.Chars().Select(c => c.Font[name]).Distinct().ToList();
             return values.Count == 1 ? (T)values[0] : mixed;
         }
 
         private void Set(string name, object value)
         {
             if (range == null) Own[name] = value;
-            else foreach (var c in range.Chars().ToList()) c.F[name] = value;
+            else foreach (var c in range.Chars().ToList()) c.Font[name] = value;
         }
 
         public string Name { get { return NameAscii; } set { NameAscii = value; NameFarEast = value; NameOther = value; } }
@@ -372,20 +372,20 @@ namespace Microsoft.Office.Interop.Word
             { "LeftIndent", 0f }, { "RightIndent", 0f }, { "SpaceBefore", 0f }, { "SpaceAfter", 0f },
             { "LineSpacingRule", WdLineSpacing.wdLineSpaceSingle }
         };
-        private const int Undefined = 9999999;
+        internal const int Undefined = 9999999;
         private readonly Range range;
 
         internal ParagraphFormat(Range range) { this.range = range; }
 
         internal T Get<T>(string name, T plain, T mixed)
         {
-            var values = range.story.Marks(range.start, range.end).Select(m => m.P.TryGetValue(name, out object v) ? v : plain).Distinct().ToList();
+            var values = range.story.Marks(range.start, range.end).Select(m => m.Paragraph.TryGetValue(name, out object v) ? v : plain).Distinct().ToList();
             return values.Count == 1 ? (T)values[0] : mixed;
         }
 
         internal void Set(string name, object value)
         {
-            foreach (var m in range.story.Marks(range.start, range.end).ToList()) m.P[name] = value;
+            foreach (var m in range.story.Marks(range.start, range.end).ToList()) m.Paragraph[name] = value;
         }
 
         private T Get<T>(string name, T mixed) { return Get(name, (T)Plain[name], mixed); }
@@ -414,7 +414,7 @@ namespace Microsoft.Office.Interop.Word
         internal Border(ParagraphFormat format, string key) { this.format = format; this.key = key; }
         public WdLineStyle LineStyle
         {
-            get { return format.Get(key, WdLineStyle.wdLineStyleNone, (WdLineStyle)9999999); }
+            get { return format.Get(key, WdLineStyle.wdLineStyleNone, (WdLineStyle)ParagraphFormat.Undefined); }
             set { format.Set(key, value); }
         }
     }
@@ -434,10 +434,10 @@ namespace Microsoft.Office.Interop.Word
         internal Paragraphs(Story story, int start, int end)
         {
             int from = start;
-            while (from > 0 && !Story.IsMark(story.Chars[from - 1].C)) from--;
+            while (from > 0 && !Story.IsMark(story.Chars[from - 1].Char)) from--;
             for (int i = from; i < story.Count; i++)
             {
-                if (!Story.IsMark(story.Chars[i].C)) continue;
+                if (!Story.IsMark(story.Chars[i].Char)) continue;
                 items.Add(new Paragraph(new Range(story, from, i + 1)));
                 from = i + 1;
                 if (i >= Math.Max(start, end - 1)) break;
@@ -489,7 +489,7 @@ namespace Microsoft.Office.Interop.Word
             for (int i = from; i + Text.Length <= to;)
             {
                 if (story.Text(i, i + Text.Length) != Text
-                    || !story.Chars.Skip(i).Take(Text.Length).All(c => Font.Own.All(kv => Equals(c.F[kv.Key], kv.Value))))
+                    || !story.Chars.Skip(i).Take(Text.Length).All(c => Font.Own.All(kv => Equals(c.Font[kv.Key], kv.Value))))
                 {
                     i++;
                     continue;
@@ -500,7 +500,7 @@ namespace Microsoft.Office.Interop.Word
                     owner.SetRange(i, i + Text.Length);
                     return true;
                 }
-                var font = new Dictionary<string, object>(story.Chars[i].F);
+                var font = new Dictionary<string, object>(story.Chars[i].Font);
                 foreach (var kv in Replacement.Font.Own) font[kv.Key] = kv.Value;
                 story.Remove(i, i + Text.Length);
                 int n = story.Insert(i, Replacement.Text, font);

@@ -92,7 +92,7 @@ namespace Microsoft.Office.Interop.Word
                 {
                     var shown = Target.Story.Chars;
                     Story.Chars.Clear();
-                    Story.Chars.AddRange(shown.Where(c => !(c.Obj is InlineShape)).Select(c => new Ch(c.C, c.F, c.P, c.Obj)));
+                    Story.Chars.AddRange(shown.Where(c => !(c.Obj is InlineShape)).Select(c => new Ch(c.Char, c.Font, c.Paragraph, c.Obj)));
                 }
                 linked = value;
             }

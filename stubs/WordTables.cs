@@ -24,7 +24,7 @@ namespace Microsoft.Office.Interop.Word
         {
             var story = Range.story;
             int at = Range.Start;
-            if (at > 0 && !Story.IsMark(story.Chars[at - 1].C)) at += story.Insert(at, "\r", story.FontAt(at));
+            if (at > 0 && !Story.IsMark(story.Chars[at - 1].Char)) at += story.Insert(at, "\r", story.FontAt(at));
             var table = new Table(story, at, NumColumns);
             story.Insert(at, new string('\a', NumRows * NumColumns), story.FontAt(at), table);
             document.TableList.Add(table);
